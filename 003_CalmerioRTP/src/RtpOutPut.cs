@@ -1,0 +1,9 @@
+namespace Calmerio.RTP
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    class RtpOutPut
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using WMS.Inv.Query;
+using Calmerio.Model;
+
+namespace WMS.Inv.InvDoc
+{
+    public class Get
+    {
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace WMS.Inv.InvDoc
+{
+    public class Save
+    {
+
+    }
+}

@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using Calmerio.Win2.WF;
+
+namespace WMS.Man.MiniScanner
+{
+    public partial class Query : UserControl
+    {
+        public Query()
+        {
+            InitializeComponent();
+        }
+
+        public void SetDataSource(object ds)
+        {
+            // Replaces bsVM's design-time type, so bsQuery then binds the Query member of ds.
+            bsVM.DataSource = ds;
+        }
+    }
+}

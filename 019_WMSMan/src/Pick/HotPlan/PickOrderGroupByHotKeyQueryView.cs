@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+
+namespace WMS.Man.Pick.HotPlan
+{
+    public partial class PickOrderGroupByHotKeyQueryView : UserControl
+    {
+        public PickOrderGroupByHotKeyQueryView()
+        {
+            InitializeComponent();
+        }
+
+        public void SetViewModel(object ds)
+        {
+            // bsQuery follows this source's Query, so the text box rebinds.
+            this.bsVM.DataSource = ds;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using Smart.Data.WMS;
+using Client.Sys;
+using System.Windows.Forms;
+using Calmerio.Helper;
+using System.IO.Ports;
+using Tool.Man;
+using AppContext = Smart.Data.WMS.AppContext;
+
+namespace WMS.Man
+{
+    /// <summary>
+    /// View base that binds a PostErrorPresent to BaseFormView; the parameterless constructor keeps
+    /// the form creatable without a caller-supplied presenter.
+    /// </summary>
+    public class PostErrorViewBase : BaseFormView<PostErrorPresent>
+    {
+        /// <summary>
+        /// Creates its own presenter so the form can be built with no arguments.
+        /// </summary>
+        public PostErrorViewBase()
+            : this(new PostErrorPresent())
+        {
+        }
+
+        public PostErrorViewBase(PostErrorPresent viewModel)
+            : base(viewModel)
+        {
+        }
+    }
+}
