@@ -43,6 +43,41 @@ namespace WMS.ASRS {
         /// 循环盘点
         /// </summary>
         Check = 30,
+        /// <summary>
+        /// 全部类型 (a query that does not filter on the type)
+        /// </summary>
+        None = 0,
+        /// <summary>
+        /// 末端出库, posted by hand
+        /// </summary>
+        TheOut = ManualOutAll,
+        /// <summary>
+        /// 盘点, posted by hand
+        /// </summary>
+        TCheck = Check,
+    }
+
+    /// <summary>
+    /// Task direction (TaskCore.dir): -1 outbound; None in a query means every direction.
+    /// </summary>
+    public enum TaskDir {
+        OUT = -1,
+        None = 0,
+    }
+
+    /// <summary>
+    /// Task status (TaskCore.status_id): None is a task not yet sent, the only one that may be sent
+    /// or cancelled.
+    /// </summary>
+    public enum TaskStatus {
+        None = 0,
+    }
+
+    /// <summary>
+    /// How a query's key is matched: Strict means equal.
+    /// </summary>
+    public enum SeekMode {
+        Strict = 0,
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Calmerio.WMS.Config;
 
 namespace Pos.Config.WMS
 {

@@ -18,7 +18,7 @@ namespace WMS.Inv.InvExt
             }
         }
 
-        public static void FromExts<T>(IEnumerable<T> items) where T : IInvExt
+        public static void FromExts<T>(this IEnumerable<T> items) where T : IInvExt
         {
             foreach (var t in items)
             {

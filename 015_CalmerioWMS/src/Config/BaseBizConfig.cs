@@ -1,4 +1,3 @@
-using Calmerio.Invo.Config;
 
 namespace Calmerio.WMS.Config
 {

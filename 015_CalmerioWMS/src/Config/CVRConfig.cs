@@ -1,4 +1,3 @@
-using Calmerio.Invo.Config;
 using System.ComponentModel;
 
 namespace Calmerio.WMS.Config

@@ -8,7 +8,7 @@ namespace Calmerio.WMS.Config
     /// </summary>
     public static class ConfigExt
     {
-        public static IEnumerable<int> GetIntList(string value)
+        public static IEnumerable<int> GetIntList(this string value)
         {
             if (!string.IsNullOrEmpty(value))
             {
@@ -26,7 +26,7 @@ namespace Calmerio.WMS.Config
                 }
             }
         }
-        public static IEnumerable<string> GetStrList(string value)
+        public static IEnumerable<string> GetStrList(this string value)
         {
             if (!string.IsNullOrEmpty(value))
             {

@@ -1,5 +1,3 @@
-using Calmerio.Invo.Config;
-using WMS.ASRS.Config;
 
 namespace Calmerio.WMS.Config
 {

@@ -1,4 +1,3 @@
-using Calmerio.Invo.Config;
 using System.Collections.Generic;
 using System.ComponentModel;
 

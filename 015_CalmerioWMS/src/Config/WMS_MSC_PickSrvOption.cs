@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Calmerio.Invo.Config;
 using System.ComponentModel;
 
 namespace Calmerio.WMS.Config

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Calmerio.Attributes;
 using System.ComponentModel.DataAnnotations;
-using Pos.Resources.Config;
 using System.Data.Common;
 
 namespace Calmerio.Cfg

@@ -1,6 +1,5 @@
 using Calmerio.Model;
 using System;
-using Pos.Domain;
 
 namespace Calmerio.Model
 {

@@ -4,9 +4,8 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
-using Calmerio.CalmerioException;
 
-namespace Sys.Update
+namespace Calmerio.Helper
 {
     public class Compress
     {
@@ -50,10 +49,20 @@ namespace Sys.Update
             }
         }
 
+        public static object objXmlDeserialize(byte[] input, Type type)
+        {
+            return objXmlDeserialize(type, input);
+        }
+
         public static T objXmlDeserialize<T>(byte[] input) where T : class
         {
             return objXmlDeserialize(typeof(T), input) as T;
 
+        }
+
+        public static byte[] ObjectToBytes(Object o)
+        {
+            return byteXmlSerializer(o);
         }
 
         public static byte[] byteXmlSerializer(Object o)
