@@ -105,17 +105,9 @@ namespace Calmerio.RTP.Input
             }
         }
 
-        /// <summary>
-        /// Also runs the completion check, so an empty key checks completion twice.
-        /// </summary>
         private bool IsEmptyString(string key)
         {
-            if (string.IsNullOrEmpty(key))
-            {
-                CheckComplted();
-                return true;
-            }
-            return false;
+            return string.IsNullOrEmpty(key);
         }
 
 

@@ -34,7 +34,7 @@ namespace Calmerio.Helper
                 r.RaisePropertyChanged();
         }
 
-        public static T CreateFrom<T>(T s) where T : class,new()
+        public static T CreateFrom<T>(this T s) where T : class,new()
         {
             T n = new T();
             s.Assign<T>(n);
