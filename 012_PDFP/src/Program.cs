@@ -1,6 +1,5 @@
 using System;
 using Spire.Pdf;
-using Spire.Pdf.Graphics;
 using System.Windows.Forms;
 namespace PDFP
 {
