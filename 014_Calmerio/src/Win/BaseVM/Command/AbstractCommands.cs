@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using WindowsFormsToolkit.CommandManager;
-using WindowsFormsToolkit.BaseVM;
-using Calmerio.Win.BaseVM.ViewModel;
 
 namespace Calmerio.Win.BaseVM.Command {
   /// <summary>

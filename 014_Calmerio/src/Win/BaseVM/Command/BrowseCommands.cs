@@ -1,7 +1,5 @@
 using WindowsFormsToolkit.CommandManager;
-using WindowsFormsToolkit.ViewModel;
 using Calmerio.Win.BaseVM;
-using Calmerio.Win.BaseVM.ViewModel;
 
 
 namespace Calmerio.Win.BaseVM.Command {
@@ -17,6 +15,7 @@ namespace Calmerio.Win.BaseVM.Command {
     public BrowseCommands(IBrowseVM vm) {
       _vm = vm;
       _CmdRefresh = new RefreshCommand(_vm);
+      CommandList.Add(_CmdRefresh);
     }
 
     //

@@ -1,8 +1,6 @@
 using System;
 using WindowsFormsToolkit.CommandManager;
-using WindowsFormsToolkit.BaseVM;
 
-using Calmerio.Win.BaseVM.ViewModel;
 using Calmerio.Helper;
 
 namespace Calmerio.Win.BaseVM.Command {
