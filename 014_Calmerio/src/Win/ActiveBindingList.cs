@@ -44,6 +44,14 @@ namespace Calmerio.Win
             }
         }
 
+        /// <summary>
+        /// Makes item the active one (null for none); a grid showing the list moves to its row.
+        /// </summary>
+        public void ChangeCurrentItem(T item)
+        {
+            ActiveItem = item;
+        }
+
         object IActiveList.ActiveObject
         {
             get { return ActiveItem; }

@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace Calmerio.Win
@@ -9,6 +10,8 @@ namespace Calmerio.Win
     /// </summary>
     public class ActiveDataGridView : DataGridView
     {
+        private INotifyPropertyChanged _list;
+
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
@@ -18,15 +21,53 @@ namespace Calmerio.Win
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
+            var list = ActiveList() as INotifyPropertyChanged;
+            if (!ReferenceEquals(list, _list))
+            {
+                if (_list != null) _list.PropertyChanged -= list_PropertyChanged;
+                _list = list;
+                if (_list != null) _list.PropertyChanged += list_PropertyChanged;
+            }
             UpdateActiveItem();
+        }
+
+        private IActiveList ActiveList()
+        {
+            var bs = DataSource as BindingSource;
+            return (bs != null ? bs.List : DataSource) as IActiveList;
         }
 
         private void UpdateActiveItem()
         {
-            var bs = DataSource as BindingSource;
-            var list = (bs != null ? bs.List : DataSource) as IActiveList;
+            var list = ActiveList();
             if (list == null) return;
             list.ActiveObject = CurrentRow == null ? null : CurrentRow.DataBoundItem;
+        }
+
+        /// <summary>
+        /// The list's active item was changed in code (ChangeCurrentItem): go to its row.
+        /// </summary>
+        private void list_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName != "ActiveItem") return;
+            var item = ((IActiveList)sender).ActiveObject;
+            if (item == null || (CurrentRow != null && ReferenceEquals(CurrentRow.DataBoundItem, item))) return;
+            foreach (DataGridViewRow row in Rows)
+            {
+                if (!ReferenceEquals(row.DataBoundItem, item)) continue;
+                foreach (DataGridViewCell cell in row.Cells)
+                {
+                    if (!cell.Visible) continue;
+                    CurrentCell = cell;
+                    return;
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _list != null) _list.PropertyChanged -= list_PropertyChanged;
+            base.Dispose(disposing);
         }
     }
 

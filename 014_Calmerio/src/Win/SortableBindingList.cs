@@ -8,7 +8,8 @@ namespace Calmerio.Win
 {
     /// <summary>
     /// A binding list that a grid can sort by clicking a column header: rows are ordered by the
-    /// column's property (nulls first), ascending or descending.
+    /// column's property (nulls first), ascending or descending, and rows with the same value by
+    /// the property named DefaultSortItem.
     /// </summary>
     public class SortableBindingList<T> : BindingList<T>
     {
@@ -23,6 +24,11 @@ namespace Calmerio.Win
         public SortableBindingList(IList<T> list) : base(list)
         {
         }
+
+        /// <summary>
+        /// The property that orders rows whose sorted column holds the same value.
+        /// </summary>
+        public string DefaultSortItem { get; set; }
 
         protected override bool SupportsSortingCore
         {
@@ -47,9 +53,12 @@ namespace Calmerio.Win
         protected override void ApplySortCore(PropertyDescriptor prop, ListSortDirection direction)
         {
             var rows = Items.ToList();
+            var cmp = Comparer<object>.Create(CompareValues);
             var ordered = direction == ListSortDirection.Ascending
-                ? rows.OrderBy(x => prop.GetValue(x), Comparer<object>.Create(CompareValues))
-                : rows.OrderByDescending(x => prop.GetValue(x), Comparer<object>.Create(CompareValues));
+                ? rows.OrderBy(x => prop.GetValue(x), cmp)
+                : rows.OrderByDescending(x => prop.GetValue(x), cmp);
+            var second = string.IsNullOrEmpty(DefaultSortItem) ? null : TypeDescriptor.GetProperties(typeof(T)).Find(DefaultSortItem, true);
+            if (second != null && second != prop) ordered = ordered.ThenBy(x => second.GetValue(x), cmp);
             var sorted = ordered.ToList();
             var raise = RaiseListChangedEvents;
             RaiseListChangedEvents = false;

@@ -22,5 +22,10 @@ namespace WMS.Man
         Form MdiParent { get; set; }
 
         string Text { get; set; }
+
+        /// <summary>
+        /// The window that shows this view (the view itself, or the form it is hosted in).
+        /// </summary>
+        Form ClientView { get; }
     }
 }
