@@ -52,10 +52,5 @@ namespace WindowsFormsToolkit.MVVM
         {
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) CommandManager = null;
-            base.Dispose(disposing);
-        }
     }
 }
