@@ -114,12 +114,22 @@ namespace Smart.Data
             // carries the session cookie to the others.
             t.CookieContainer = ct;
             if (!string.IsNullOrEmpty(url))
-                t.Url = t.Url.Replace("http://localhost:11081", url);
+                t.Url = Rebase(t.Url);
             return t; 
         }
         public static void SetUrl(string _url)
         {
             url = _url;
+        }
+        /// <summary>
+        /// Moves a default service address onto the configured server: the WMS service
+        /// (localhost:11081) to the configured base, the system service (localhost:11086) to the
+        /// same host on port 11086.
+        /// </summary>
+        private static string Rebase(string serviceUrl)
+        {
+            var sys = new UriBuilder(url) { Port = 11086, Path = string.Empty }.Uri.GetLeftPart(UriPartial.Authority);
+            return serviceUrl.Replace("http://localhost:11081", url).Replace("http://localhost:11086", sys);
         }
         /// <summary>
         /// Clients created here carry no cookie container, so they do not send the shared session.
@@ -128,7 +138,7 @@ namespace Smart.Data
         {
             T t = new T();
             if (!string.IsNullOrEmpty(url))
-                t.Url = t.Url.Replace("http://localhost:11081", url);
+                t.Url = Rebase(t.Url);
             return t; 
             
         }

@@ -2,18 +2,14 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Calmerio.WMS.Bill;
 using Calmerio.Model;
 using System.Windows.Forms;
 using System.Configuration;
-using WMS.Inv.Interface;
 using Calmerio;
 using Smart.Data;
-using Smart.Data.Bill;
 using Newtonsoft.Json;
 using Smart.Data.WMS.Context;
 using Calmerio.WMS.Config;
-using Smart.Data.Wol;
 
 namespace Smart.Data.WMS
 {

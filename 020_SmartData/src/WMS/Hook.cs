@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Smart.Data.WMS.Control;
-using Calmerio.WMS.Bill;
 using Smart.Data;
-using Calmerio2;
-using Smart.Data.Checkers;
 
 namespace Smart.Data.WMS
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using WMS.Inv.Interface;
 
 namespace Smart.Data.WMS
 {

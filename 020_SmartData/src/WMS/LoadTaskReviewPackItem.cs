@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using WMS.Bill.Interface;
-using WMS.Inv.Interface;
 
 namespace Smart.Data.WMS {
 

@@ -1,4 +1,3 @@
-using Calmerio.Model.Base;
 using Calmerio.RTP;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using Calmerio.Model.Base;
 using System;
 
 namespace Smart.Data.WMS

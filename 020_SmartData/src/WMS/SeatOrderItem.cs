@@ -1,5 +1,4 @@
 using Calmerio.Model;
-using Org.ro.Calmerio;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

@@ -14,7 +14,7 @@ namespace Smart.Data.WMS.Context
         private IEnumerable<Owner> _owner;
         private Dictionary<string, string> _StrExCodeDict;
 
-        public Codes(AppContext ac)
+        public Codes(Smart.Data.WMS.AppContext ac)
         {
             _owner = ac.Call<IEnumerable<Owner>>(srv => srv.GetOwner());
             // The handler is attached before any async request is issued, so the completed event
@@ -54,7 +54,7 @@ namespace Smart.Data.WMS.Context
             if (_strExCache == null)
             {
                 WaitForm wf = new WaitForm();
-                AppContext.Instans.AppSrv.GetStrCodesExAsync(wf);
+                Smart.Data.WMS.AppContext.Instans.AppSrv.GetStrCodesExAsync(wf);
                 // ShowDialog blocks this caller until the completed handler closes the form.
                 wf.ShowDialog();
             }

@@ -24,8 +24,8 @@ namespace Smart.Data.WMS.Context
         /// </summary>
         internal void InitConfigs()
         {
-            _cfg = ConfigDAL.Instans.LoadConfg(AppContext.Instans);
-            InitOConfigs(AppContext.Instans.Codes.Owners);
+            _cfg = ConfigDAL.Instans.LoadConfg(Smart.Data.WMS.AppContext.Instans);
+            InitOConfigs(Smart.Data.WMS.AppContext.Instans.Codes.Owners);
         }
 
         public BizConfig System
@@ -35,7 +35,7 @@ namespace Smart.Data.WMS.Context
 
         public void RefreshSystemConfig()
         {
-            _cfg = ConfigDAL.Instans.LoadConfg(AppContext.Instans);
+            _cfg = ConfigDAL.Instans.LoadConfg(Smart.Data.WMS.AppContext.Instans);
         }
 
 
