@@ -1718,32 +1718,20 @@ namespace Smart.Data.WMS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/WMS.Service.CVR")]
     public partial class PCVRQuery : PCVRBeforeData, Calmerio.Model.IDataSpecified {
         
-        private bool port_statusField;
-        
-        private bool port_statusFieldSpecified;
+        private string port_statusField;
         
         public PCVRQuery() {
             Calmerio.Model.IDataSpecifiedHelper.InitSpecified(this);
         }
         
         /// <remarks/>
-        public bool port_status {
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string port_status {
             get {
                 return this.port_statusField;
             }
             set {
                 this.port_statusField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool port_statusSpecified {
-            get {
-                return this.port_statusFieldSpecified;
-            }
-            set {
-                this.port_statusFieldSpecified = value;
             }
         }
     }

@@ -416,9 +416,7 @@ namespace Smart.Data.WMS {
         
         private string pick_task_idField;
         
-        private int route_idField;
-        
-        private bool route_idFieldSpecified;
+        private string route_idField;
         
         private int user_idField;
         
@@ -440,23 +438,13 @@ namespace Smart.Data.WMS {
         }
         
         /// <remarks/>
-        public int route_id {
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string route_id {
             get {
                 return this.route_idField;
             }
             set {
                 this.route_idField = value;
-            }
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public bool route_idSpecified {
-            get {
-                return this.route_idFieldSpecified;
-            }
-            set {
-                this.route_idFieldSpecified = value;
             }
         }
         
