@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using Calmerio.Helper;
-using Calmerio.Win;
+using Smart.Data;
 using System.Configuration;
 
-using Sys.Data;
+using Smart.Data.Sys;
 using Calmerio.CalmerioException;
 using Sys.Login.View;
 
@@ -66,7 +66,7 @@ using Sys.Login.View;
                try
                {
                    User user = null;
-                   ServiceHelper.CallServer <Data.Service>(
+                   WSHelper.CallServer <Smart.Data.Sys.Service>(
 
                      srv => user = srv.Login(u, pass, checkpass, true, GetMatInfo() )
                      );
@@ -92,7 +92,7 @@ using Sys.Login.View;
      public  static ResMenuItem[] GetUserManu(int tree_id, int user_id)
           {
               ResMenuItem[] items = null;
-              ServiceHelper.CallServer<Sys.Data.Service>(
+              WSHelper.CallServer<Smart.Data.Sys.Service>(
               s => items = s.GetUserMenu(tree_id, true, user_id, true)
              );
               return items;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Calmerio.Win;
+using Smart.Data;
 using System.Windows.Forms;
 
 using System.Xml.Serialization;
@@ -12,13 +12,21 @@ namespace Sys.Menu
 {
   public class Helper
     {
-      public static void BuildMenu(MenuStrip mst, int tree_id, Func<Sys.Data.ResMenuItem, bool> filter, Action<ToolStripMenuItem> setAction) {
+      public static void BuildMenu(MenuStrip mst, int tree_id, Func<Smart.Data.Sys.ResMenuItem, bool> filter, Action<ToolStripMenuItem> setAction) {
 
           BuildMenu(mst,GetRootMenuItems(tree_id),filter,setAction);
 
       }
-      static void BuildMenu(MenuStrip mst,IEnumerable<Sys.Data.ResMenuItem> roots, Func<Sys.Data.ResMenuItem, bool> filter,Action<ToolStripMenuItem> setAction) {
-          foreach (Sys.Data.ResMenuItem item in roots)
+      /// <summary>
+      /// The menu of the given user, for a program that keeps its own signed-in user.
+      /// </summary>
+      public static void BuildMenu(MenuStrip mst, int tree_id, Func<Smart.Data.Sys.ResMenuItem, bool> filter, Action<ToolStripMenuItem> setAction, int user_id) {
+
+          BuildMenu(mst,GetRootMenuItems(tree_id, user_id),filter,setAction);
+
+      }
+      static void BuildMenu(MenuStrip mst,IEnumerable<Smart.Data.Sys.ResMenuItem> roots, Func<Smart.Data.Sys.ResMenuItem, bool> filter,Action<ToolStripMenuItem> setAction) {
+          foreach (Smart.Data.Sys.ResMenuItem item in roots)
           {
               if (!filter(item))
                   continue;
@@ -29,8 +37,8 @@ namespace Sys.Menu
           }
 
       }
-      static void BuildMenu(ToolStripMenuItem mi,IEnumerable<Sys.Data.ResMenuItem> children,Func<Sys.Data.ResMenuItem, bool> filter, Action<ToolStripMenuItem> setAction) { 
-      foreach (Sys.Data.ResMenuItem item in children.OrderBy(x=>x.Sort ))
+      static void BuildMenu(ToolStripMenuItem mi,IEnumerable<Smart.Data.Sys.ResMenuItem> children,Func<Smart.Data.Sys.ResMenuItem, bool> filter, Action<ToolStripMenuItem> setAction) { 
+      foreach (Smart.Data.Sys.ResMenuItem item in children.OrderBy(x=>x.Sort ))
       {
           if (!filter(item))
               continue;
@@ -62,11 +70,16 @@ namespace Sys.Menu
       }
 
     
-     public static IEnumerable<Sys.Data.ResMenuItem> GetRootMenuItems(int tree_id)
+     public static IEnumerable<Smart.Data.Sys.ResMenuItem> GetRootMenuItems(int tree_id)
         {
-            var items = ServiceHelper.Create<Sys.Data.Service>().GetUserMenu(tree_id, true, Main.CurrentUser.id, true);
-            Sys.Data.ResMenuItem.BuildTree(items);
-            Sys.Data.ResMenuItem mi = items.Where(x => x.IsRoot).First();
+            return GetRootMenuItems(tree_id, Main.CurrentUser.id);
+        }
+
+     public static IEnumerable<Smart.Data.Sys.ResMenuItem> GetRootMenuItems(int tree_id, int user_id)
+        {
+            var items = WSHelper.Create<Smart.Data.Sys.Service>().GetUserMenu(tree_id, true, user_id, true);
+            Smart.Data.Sys.ResMenuItem.BuildTree(items);
+            Smart.Data.Sys.ResMenuItem mi = items.Where(x => x.IsRoot).First();
             return mi.GetChildren().OrderBy(x => x.Sort).ToList();
         }
 

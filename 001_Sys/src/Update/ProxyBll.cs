@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.IO;
-using Calmerio.Win;
+using Smart.Data;
+using Calmerio.Helper;
 using System.Threading;
 using System.Windows.Forms;
 using System.Diagnostics;
@@ -14,15 +15,15 @@ using System.Reflection;
 namespace Sys.Update {
     public class ServiceProvider
     {
-        Sys.Data.Service service;
+        Smart.Data.Sys.Service service;
         public ServiceProvider() { 
-            service=ServiceHelper.Create<Sys.Data.Service>();
+            service=WSHelper.Create<Smart.Data.Sys.Service>();
         }
 
         public IEnumerable<UpdatePack> CheckVer(string AppName, IEnumerable<UpdatePack> items)
         {
-            Sys.Data.UpdatePack[] items1 = items.Select(x => Convert(x)).ToArray();
-            IEnumerable<Sys.Data.UpdatePack> items2 = service.CheckVer(AppName, items1);
+            Calmerio.Model.UpdatePack[] items1 = items.Select(x => Convert(x)).ToArray();
+            IEnumerable<Calmerio.Model.UpdatePack> items2 = service.CheckVer(AppName, items1);
             return items2.Select(x => Convert(x));
         }
 
@@ -31,19 +32,20 @@ namespace Sys.Update {
             return service.GetItemData(AppName, Convert(item));
         }
 
-        private Sys.Data.UpdatePack Convert(UpdatePack x)
+        private Calmerio.Model.UpdatePack Convert(UpdatePack x)
         {
 
-            return new Sys.Data.UpdatePack()
+            return new Calmerio.Model.UpdatePack()
             {
                 id = x.id,
                 is_self_extract = x.is_self_extract,
                 name = x.name,
                 note = x.note,
-                ver = x.ver
+                ver = x.ver,
+                date = x.date
             };
         }
-        private UpdatePack Convert(Sys.Data.UpdatePack x)
+        private UpdatePack Convert(Calmerio.Model.UpdatePack x)
         {
 
             return new UpdatePack()
@@ -52,7 +54,8 @@ namespace Sys.Update {
                 is_self_extract = x.is_self_extract,
                 name = x.name,
                 note = x.note,
-                ver = x.ver
+                ver = x.ver,
+                date = x.date
             };
         }
     
