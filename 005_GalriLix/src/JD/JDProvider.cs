@@ -72,9 +72,9 @@ namespace GalriLix.JD
                     // CurrentDocs holds only the most recent request, so this lookup assumes the
                     // reply belongs to the last job sent.
                     var wb_id = CurrentDocs.printData[idx];
-                    // Labels are matched on wb_id against the looked-up printData entry; a label
+                    // printData holds the labels' print_data, so the label is found by it; a label
                     // with no match gets no error and is later marked printed.
-                    var pd = p.Items.Find(x => x.wb_id == wb_id);
+                    var pd = p.Items.Find(x => x.print_data == wb_id);
                     if (pd != null)
                     {
                         pd.error = item.msg;

@@ -60,7 +60,9 @@ namespace GalriLix.NONE
         {
             get
             {
-                return GetKeyState(Keys.ShiftKey);
+                // Control.ModifierKeys reads the same key state (GetKeyState on Windows) and also
+                // works on Mono, whose user32 has no GetKeyState.
+                return (Control.ModifierKeys & Keys.Shift) != 0;
             }
         }
         /// <summary>
