@@ -60,7 +60,7 @@ namespace WMS.Man
         /// <summary>
         /// Depth-first walk of the control tree. Controls inside a grid are not searched further.
         /// </summary>
-        private IEnumerable<DataGridView> GetGrid(Control ctrl)
+        private IEnumerable<DataGridView> GetGrid(System.Windows.Forms.Control ctrl)
         {
             foreach (var item in ctrl.Controls)
             {
@@ -70,7 +70,7 @@ namespace WMS.Man
                 }
                 else
                 {
-                    foreach (var view in GetGrid(item as Control))
+                    foreach (var view in GetGrid(item as System.Windows.Forms.Control))
                         yield return view;
                 }
             }

@@ -51,7 +51,7 @@ namespace WMS.Man
 
         void TabClosing(object sender, FormClosingEventArgs e)
         {
-            Form frmToClose= (sender as Control).Tag as Form;
+            Form frmToClose= (sender as System.Windows.Forms.Control).Tag as Form;
             if (frmToClose != null)
             {
                 frmToClose.Close();
@@ -62,7 +62,7 @@ namespace WMS.Man
 
         private void InitMenu()
         {
-            Helper.BuildMenu(_mainMenu, -3, x => !x.Note.Contains("-R") && !x.Note.Contains("-S"), x => x.Click += MenuClicked,AppContext.Instans.CurrentUser.id);
+            Sys.Menu.Helper.BuildMenu(_mainMenu, -3, x => !x.Note.Contains("-R") && !x.Note.Contains("-S"), x => x.Click += MenuClicked,AppContext.Instans.CurrentUser.id);
         }
 
         private void DoMenuClick(object sender, EventArgs e)
@@ -77,7 +77,7 @@ namespace WMS.Man
             
             //tag里面装的是console里面的菜单条目,ModuleId 不为空则表示有指定的formid或者其他内容
             ToolStripMenuItem item = sender as ToolStripMenuItem;
-            Sys.Data.ResMenuItem resMenuItem = item.Tag as Sys.Data.ResMenuItem;
+            Smart.Data.Sys.ResMenuItem resMenuItem = item.Tag as Smart.Data.Sys.ResMenuItem;
             if (!string.IsNullOrEmpty(resMenuItem.ModuleId))
             {
                 //反射出窗体对象
@@ -104,7 +104,7 @@ namespace WMS.Man
             return t;
         }
 
-        private void ShowForm(Type type,Sys.Data.ResMenuItem menu,Action<Form> afterFormCreated)
+        private void ShowForm(Type type,Smart.Data.Sys.ResMenuItem menu,Action<Form> afterFormCreated)
         {
             Form form = null;
             TabPage tabPage = null;
@@ -156,7 +156,7 @@ namespace WMS.Man
             }
         }
 
-        private void CreateAndShowForm(Type type, Sys.Data.ResMenuItem menu, Action<Form> afterFormCreated)
+        private void CreateAndShowForm(Type type, Smart.Data.Sys.ResMenuItem menu, Action<Form> afterFormCreated)
         {
             object obj = Activator.CreateInstance(type);
 
@@ -242,7 +242,7 @@ namespace WMS.Man
 
         public void CallByParam(string typeName, string functionName, Dictionary<string, object> param, Form caller)
         {
-            Sys.Data.ResMenuItem resManuItem=GetMainMenuItems().Where(x=>x.Tag is Sys.Data.ResMenuItem && (x.Tag as Sys.Data.ResMenuItem).ModuleId==typeName).Select(x=>x.Tag as Sys.Data.ResMenuItem).FirstOrDefault();
+            Smart.Data.Sys.ResMenuItem resManuItem=GetMainMenuItems().Where(x=>x.Tag is Smart.Data.Sys.ResMenuItem && (x.Tag as Smart.Data.Sys.ResMenuItem).ModuleId==typeName).Select(x=>x.Tag as Smart.Data.Sys.ResMenuItem).FirstOrDefault();
             if (resManuItem == null) throw new Exception(string.Format( "未找到相关窗体{0}",typeName));
             Type t = base.GetType().Assembly.GetType(resManuItem.ModuleId);
             if (t == null) return ;

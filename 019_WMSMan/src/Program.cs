@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using WMS.Man.View;
-using Client.Sys;
+using Sys.Login.View;
 using Calmerio.Helper;
 using Smart.Data.WMS;
-using AppContext = Smart.Data.WMS.AppContext;
 
 namespace WMS.Man
 {
@@ -167,8 +165,8 @@ namespace WMS.Man
             // listed type returns its own form.
             switch (Smart.Data.WMS.AppContext.Instans.Configs.MatConfig.Kanban)
             {
-                case Calmerio.WMS.Config.MatConfig.KanbanType.常规看板: break;
-                case Calmerio.WMS.Config.MatConfig.KanbanType.中诺获得奖牌队伍: return new Kanban.FrmKBLoading();
+                case Calmerio.WMS.Config.MatConfig.KanbanType.Normal: break;
+                case Calmerio.WMS.Config.MatConfig.KanbanType.Loading: return new Kanban.FrmKBLoading();
             }
             Kanban.FrmKanban dlg = new Kanban.FrmKanban();
             dlg.Init();

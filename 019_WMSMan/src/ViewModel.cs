@@ -6,7 +6,6 @@ using Calmerio;
 using Calmerio.Helper;
 using Calmerio.Win;
 using WindowsFormsToolkit.MVVM;
-using WMS.RF.Data;
 
 namespace WMS.Man
 {

@@ -10,7 +10,7 @@ namespace Calmerio.Helper
 {
     using System.Diagnostics;
 
-    public class Misc
+    public static class Misc
     {
 
 
@@ -71,7 +71,7 @@ namespace Calmerio.Helper
         /// </summary>
         /// <param name="ex">异常</param>
         /// <returns></returns>
-        public static DialogResult ExceptionMessageBox(Exception ex)
+        public static DialogResult ExceptionMessageBox(this Exception ex)
         {
             return ExceptionMessageBox(string.Empty, ex, string.Empty);
         }

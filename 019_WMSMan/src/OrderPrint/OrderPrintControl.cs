@@ -5,12 +5,8 @@ using System.Linq;
 using WMS.Man.Print;
 using WMS.Man.PdfPrint;
 using FastReport;
-using FastReport.Data;
-using FastReport.Preview;
-using Calmerio.Invo.Config;
 using System.Windows.Forms;
 using Calmerio.WMS.Config;
-using BaseVM.PrintReport;
 using Calmerio.Model;
 using System.Drawing;
 using ZXing.Common;
@@ -53,7 +49,7 @@ namespace WMS.Man.OrderPrint
 
             if (ocfg.QCPicPrint.IsEnabled)
             {
-                QCPicPrint.Instans.InvokByPack(pack_id, ocfg.QCPicPrint.PrinterName, ocfg.QCPicPrint.IgnorKey);
+                Print.QCPicPrint.Instans.InvokByPack(pack_id, ocfg.QCPicPrint.PrinterName, ocfg.QCPicPrint.IgnorKey);
             }
         }
 

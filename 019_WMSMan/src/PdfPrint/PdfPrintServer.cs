@@ -4,12 +4,9 @@ using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
-using Config;
-using Calmerio.Message;
 using System.IO;
 using System.Linq;
 using Calmerio.WMS.Config;
-using Pos.Resources.Wait;
 using Pos.Resources;
 using System.Diagnostics;
 
@@ -17,7 +14,7 @@ namespace WMS.Man.PdfPrint
 {
     public class PdfPrintServer
     {
-        const string path = @"pdfs\";
+        const string path = "pdfs/";
 
         public void Test()
         {

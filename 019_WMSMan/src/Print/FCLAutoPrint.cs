@@ -4,14 +4,10 @@ using System.Linq;
 //================
 using Smart.Data.WMS;
 using Calmerio.WMS.Config;
-using Calmerio.Whm.Config;
 using Calmerio.Tools.CommPrint;
-using System.Check.PicFile;
 using System.Drawing.Printing;
 using System.Drawing.Imaging;
-using Calmerio.Pharmacy.Config;
 using Calmerio.Helper;
-using Calmerio.WMS.Client.Man.Properties;
 using System.Windows.Forms;
 
 namespace WMS.Man.Print
