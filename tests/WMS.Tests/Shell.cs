@@ -83,7 +83,7 @@ namespace WMS.Tests
             var type = (Type)Call("GetType", item.ModuleId);
             Call("ShowForm", type, item, (Action<Form>)(f => { }));
             var tab = (TabControl)typeof(Main).GetField("MainTab", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Main);
-            if (AppState.IsMDITab) return tab.SelectedTab == null ? null : tab.SelectedTab.Tag as IBaseFormView;
+            if (AppState.IsMDITab) return tab.TabPages.Count == 0 ? null : tab.SelectedTab.Tag as IBaseFormView;
             return Main.ActiveMdiChild as IBaseFormView;
         }
 

@@ -123,9 +123,14 @@ namespace WMS.Tests
         [Fact]
         public void A_wrong_password_is_refused_at_sign_in()
         {
-            using (var d = new Dialogs(DialogResult.Cancel))
+            // The login stays open after the refusal (its answer None); the user then cancels it.
+            using (var d = new Dialogs(DialogResult.None, DialogResult.OK))
             {
-                d.OnShown = f => Fill(f, "zhang", "wrong");
+                d.OnShown = f =>
+                {
+                    if (f is Sys.Login.View.FrmLogin)
+                        f.BeginInvoke((Action)(() => { Fill(f, "zhang", "wrong"); f.DialogResult = DialogResult.Cancel; }));
+                };
                 var ex = Assert.Throws<Exception>(() => Sys.Login.View.FrmLogin.Login("WMS"));
                 Assert.Equal("用户验证失败!", ex.Message);
                 Assert.Contains(d.Shown, x => x.Contains("用户验证失败"));
@@ -141,7 +146,7 @@ namespace WMS.Tests
                 shell.MenuItem("WMS.Man.InvInQueryView").PerformClick();
                 Assert.Contains(d.Shown, x => x.Contains("试用期已到"));
                 Assert.Empty(shell.Main.MdiChildren);
-                Assert.Null(shell.Main.Controls.OfType<TabControl>().Single().SelectedTab);
+                Assert.Equal(0, shell.Main.Controls.OfType<TabControl>().Single().TabPages.Count);
             }
         }
 
