@@ -16,19 +16,22 @@ namespace WMS.Man
     public static class Helper
     {
         /// <summary>
-        /// Asks for a file name and writes the grid's visible columns and rows to it as a
-        /// tab-separated text file that Excel opens (.xls), with the column headers first.
+        /// Asks for a file name (suggested from title and the time) and writes the grid to it.
         /// </summary>
-        public static void DataToExcel(DataGridView grid)
+        public static void DataToExcel(DataGridView grid, string title = null)
         {
-            using (var dlg = new SaveFileDialog { Filter = "Excel文件|*.xls|所有文件|*.*", FileName = string.Format("{0:yyyyMMddHHmmss}.xls", DateTime.Now) })
+            using (var dlg = new SaveFileDialog { Filter = "Excel文件|*.xls|所有文件|*.*", FileName = string.Format("{0}{1:yyyyMMddHHmmss}.xls", title, DateTime.Now) })
             {
                 if (dlg.ShowDialog() != DialogResult.OK) return;
-                DataToExcel(grid, dlg.FileName);
+                WriteExcel(grid, dlg.FileName);
             }
         }
 
-        public static void DataToExcel(DataGridView grid, string fileName)
+        /// <summary>
+        /// Writes the grid's visible columns (in display order, headers first) and rows, as shown,
+        /// to a tab-separated text file that Excel opens.
+        /// </summary>
+        public static void WriteExcel(DataGridView grid, string fileName)
         {
             var cols = grid.Columns.Cast<DataGridViewColumn>().Where(x => x.Visible).OrderBy(x => x.DisplayIndex).ToList();
             var sb = new StringBuilder();

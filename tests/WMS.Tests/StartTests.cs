@@ -200,6 +200,21 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void The_loading_board_shows_the_servers_loading_lines()
+        {
+            using (new Shell())
+            using (var board = new WMS.Man.Kanban.FrmKBLoading())
+            {
+                board.Show();
+                var grid = (DataGridView)board.Controls.Find("dgvLines", true)[0];
+                Assert.True(Shell.Wait(() => grid.Rows.Count == 2));
+                Assert.Equal("城东线", grid.Rows[0].Cells[0].FormattedValue);
+                Assert.Equal("35", grid.Rows[0].Cells[1].FormattedValue);
+                Assert.Equal("城西线", grid.Rows[1].Cells[0].FormattedValue);
+            }
+        }
+
+        [Fact]
         public void Auto_print_prints_a_cached_list_and_its_inspection_images_to_the_owners_printers()
         {
             using (new Shell())

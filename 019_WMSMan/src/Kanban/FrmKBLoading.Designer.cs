@@ -106,6 +106,10 @@ namespace WMS.Man.Kanban
             this.colDayCount.Name = "colDayCount";
             this.colDayCount.ReadOnly = true;
             // 
+            // bsLines
+            // 
+            this.bsLines.DataSource = typeof(Smart.Data.WMS.KanbanServiceKanban);
+            // 
             // timer1
             // 
             this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
