@@ -121,6 +121,32 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void The_workstation_settings_are_saved_only_when_confirmed()
+        {
+            var dal = Smart.Data.WMS.Context.MatConfigDAL.Instans;
+            var before = File.ReadAllText(dal.FilePath);
+            try
+            {
+                var cfg = dal.GetConfig();
+                cfg.MatName = "复核台3";
+                using (var d = new Dialogs(DialogResult.Cancel))
+                {
+                    Assert.False(WMS.Man.Config.FrmMatConfig.Config(cfg));
+                    Assert.Contains(d.Shown, x => x.StartsWith("本机配置"));
+                }
+                Assert.Null(dal.GetConfig().MatName);
+                using (new Dialogs(DialogResult.OK))
+                    Assert.True(WMS.Man.Config.FrmMatConfig.Config(cfg));
+                Assert.Equal("复核台3", dal.GetConfig().MatName);
+                Assert.Equal(Shell.Url, dal.GetConfig().Url);
+            }
+            finally
+            {
+                File.WriteAllText(dal.FilePath, before);
+            }
+        }
+
+        [Fact]
         public void A_wrong_password_is_refused_at_sign_in()
         {
             // The login stays open after the refusal (its answer None); the user then cancels it.
