@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using WindowsFormsToolkit.MVVM;
 using WindowsFormsToolkit.CommandManager;
-using WMS.RF.Data;
 using Calmerio.Helper;
 using Smart.Data.WMS;
 namespace WMS.Man.PickerMan
@@ -272,7 +271,7 @@ namespace WMS.Man.PickerMan
             }
         }
 
-        void AddUser(Sys.Data.UserLookup user)
+        void AddUser(Smart.Data.Sys.UserLookup user)
         {
             // A user already in the list is rejected; cmdAddNew catches this exception and shows
             // it to the user.

@@ -1,13 +1,8 @@
-using Config;
 using Calmerio.Helper;
 using Calmerio.Win;
 using Smart.Data.WMS;
 using System.Windows.Forms;
-using WMS.Data;
-using WMS.Data.Model;
-using WMS.RF.Data;
-using WMS.RF.Data.Pop;
-using WMS.Rule;
+using WMS.Man.RoutePickerMan;
 
 namespace WMS.Man.ShiftMan
 {
