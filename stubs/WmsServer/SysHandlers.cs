@@ -1,5 +1,6 @@
 // Part of the stand-in server (see Program.cs): the system service (/Win/Sys.svc): sign-in, the
-// user's menu and the update packs, answered from the stored accounts, menu items and packs.
+// user's menu, the user list and the update packs, answered from the stored accounts, menu
+// items and packs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -37,6 +38,11 @@ namespace WmsServer
                 .Where(x => x.tree_id == tree_id && (string.IsNullOrEmpty(x.users) || x.users.Split(',').Contains(user_id.ToString())))
                 .Select(x => { var r = new ResMenuItem(); Objects.Assign<ResMenuItem>(x, r); return r; })
                 .ToArray();
+        }
+
+        public UserLookup[] GetUserLookup()
+        {
+            return _store.All<Account>().Select(x => new UserLookup { id = x.id, code = x.code, name = x.name }).ToArray();
         }
 
         /// <summary>

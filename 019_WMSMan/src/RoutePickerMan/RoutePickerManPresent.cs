@@ -20,9 +20,7 @@ namespace WMS.Man.RoutePickerMan
         public string UserRouteText
         {
             get { return _userRouteText; }
-            // Raises no change notification, unlike UserText, so bound controls do not update when
-            // this changes.
-            set { _userRouteText = value; }
+            set { _userRouteText = value; OnPropertyChanged(() => UserRouteText); }
         }
 
         public RoutePickerManView View { get; private set; }

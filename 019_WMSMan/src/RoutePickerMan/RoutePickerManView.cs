@@ -1,6 +1,5 @@
 using System;
-using System.Windows.Forms;
-using WindowsFormsToolkit.MVVM;
+using System.ComponentModel;
 
 namespace WMS.Man.RoutePickerMan
 {
@@ -22,8 +21,23 @@ namespace WMS.Man.RoutePickerMan
             bsRoute.DataSource = ViewModel.routeList;
             bsPicker.DataSource = ViewModel.pickerList;
             bsPickerRoute.DataSource = ViewModel.pickerRouteList;
-            ViewModel.Bind(lblUser, c => c.Text, m => m.UserText, false, DataSourceUpdateMode.Never, string.Empty);
-            ViewModel.Bind(lblUserRoute, c => c.Text, m => m.UserRouteText, false, DataSourceUpdateMode.Never, string.Empty);
+        }
+
+        /// <summary>
+        /// The captions over the two picker lists follow the presenter's texts (set here rather
+        /// than by a Binding, which Mono does not refresh from PropertyChanged).
+        /// </summary>
+        protected override void OnInitializeEventMessage()
+        {
+            ViewModel.PropertyChanged += ViewModel_PropertyChanged;
+        }
+
+        private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == "UserText")
+                lblUser.Text = ViewModel.UserText;
+            else if (e.PropertyName == "UserRouteText")
+                lblUserRoute.Text = ViewModel.UserRouteText;
         }
 
         protected override void OnInitializeCommands()
