@@ -54,6 +54,12 @@ namespace WindowsFormsToolkit.MVVM
             var b = new Binding(ViewModel.PropertyName(controlProperty.Body), viewModel,
                 ViewModel.PropertyName(viewModelProperty.Body), formattingEnabled, updateMode, nullValue);
             control.DataBindings.Add(b);
+            // The control re-reads the value when the view model reports a change of it (Mono's
+            // bindings do not listen to INotifyPropertyChanged themselves).
+            viewModel.PropertyChanged += (s, e) =>
+            {
+                if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == b.BindingMemberInfo.BindingField) b.ReadValue();
+            };
             return b;
         }
     }
