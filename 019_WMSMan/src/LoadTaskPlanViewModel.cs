@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Text;
+using Smart;
 using Smart.Data.WMS;
 using Calmerio.Win;
 using WindowsFormsToolkit;
@@ -340,7 +341,7 @@ namespace WMS.Man
                 // A value ending in the join separator is treated as still being typed. It is
                 // ignored, so the list is not refiltered on a partial multi-code entry.
                 if (!string.IsNullOrEmpty(value))
-                    if(value.EndsWith(Calmerio.Consts.JoinSplit))
+                    if(value.EndsWith(Consts.JoinSplit))
                         {  return;  }
                 if (_codeFilter != value)
                 {

@@ -41,7 +41,7 @@ namespace WMS.Man
                 // The detail query is sent a bound one day past the creation timestamp, so the
                 // selected task falls inside the queried range.
                 keys.Add("created_at", Current.created_at.AddDays(1));
-                AppState.FormCallHost.CallByParam("WMS.Man.LoadTaskQueryView", string.Empty, keys, View);
+                AppState.FormCallHost.CallByParam("Man.Loading.Query.Main.View,Man.Loading", string.Empty, keys, View);
             }
         }
 

@@ -244,7 +244,7 @@ namespace WMS.Man
         {
             Smart.Data.Sys.ResMenuItem resManuItem=GetMainMenuItems().Where(x=>x.Tag is Smart.Data.Sys.ResMenuItem && (x.Tag as Smart.Data.Sys.ResMenuItem).ModuleId==typeName).Select(x=>x.Tag as Smart.Data.Sys.ResMenuItem).FirstOrDefault();
             if (resManuItem == null) throw new Exception(string.Format( "未找到相关窗体{0}",typeName));
-            Type t = base.GetType().Assembly.GetType(resManuItem.ModuleId);
+            Type t = GetType(resManuItem.ModuleId);
             if (t == null) return ;
 
 
@@ -252,7 +252,7 @@ namespace WMS.Man
                   a=>
                   {
                       AppContext.Instans.UIUpdate.Update(a);
-                      IFormCallHost host = a as IFormCallHost;
+                      IFormCallHost host = a as IFormCallHost ?? a.Controls.OfType<IFormCallHost>().FirstOrDefault();
                       if (host == null) throw new Exception(string.Format( "窗体{0}不支持调用", typeName));
                       host.CallByParam(typeName, functionName, param, caller);
                   });

@@ -187,8 +187,9 @@ namespace BaseViews
 
         private void bsItems_ListChanged(object sender, ListChangedEventArgs e)
         {
-            // An emptied list moves no position, so no CurrentChanged tells that the row is gone.
-            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted)
+            // An emptied list moves no position, so no CurrentChanged tells that the row is gone;
+            // nor does Mono tell it when rows are added to an emptied list (a filter's new rows).
+            if (e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemDeleted || e.ListChangedType == ListChangedType.ItemAdded)
                 NotifyCurrent();
         }
 

@@ -16,9 +16,6 @@ namespace Smart.Data.WMS {
         wms_Loading,
         
         /// <remarks/>
-        load_task,
-        
-        /// <remarks/>
         LoadTask,
         
         /// <remarks/>

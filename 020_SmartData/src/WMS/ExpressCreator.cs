@@ -35,11 +35,12 @@ namespace Smart.Data.WMS
         }
 
         /// <summary>
-        /// Adds the column; a width of 0, NotSet and an empty title keep the template's values.
+        /// Adds the column; a width of 0, NotSet and an empty header keep the template's values. A
+        /// code column (isCodeCol) is shown read-only.
         /// </summary>
-        public ExpressCreator<T> Add<TP>(Expression<Func<T, TP>> expr, bool isReadOnly, int width, DataGridViewAutoSizeColumnMode sizeMode, string title, DataGridViewCellStyle style)
+        public ExpressCreator<T> Add<TP>(Expression<Func<T, TP>> expr, bool isCodeCol, int width, DataGridViewAutoSizeColumnMode colMode, string header, DataGridViewCellStyle style)
         {
-            return Add(GetName(expr.Body), isReadOnly, width, sizeMode, title, style);
+            return Add(GetName(expr.Body), isCodeCol, width, colMode, header, style);
         }
 
         private ExpressCreator<T> Add(string name, bool isReadOnly, int width, DataGridViewAutoSizeColumnMode sizeMode, string title, DataGridViewCellStyle style)

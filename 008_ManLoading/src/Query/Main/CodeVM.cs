@@ -3,22 +3,15 @@ using Calmerio.Helper;
 using Calmerio.Win;
 using Calmerio.Win.BaseVM.Command;
 using Smart.Data.WMS;
+using Smart;
 using Smart.Data.ViewModel;
-using Smart.Data.WMS.ViewModels;
-using Smart.Data.WMS.ViewModels.Item;
-using Smart.Win.App;
-using Smart.Win.WMS.MasterData;
-using Smart.Win.WMS.MasterData.Customers;
-using Smart.Win.WMS.Warehouse;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
 using WindowsFormsToolkit.CommandManager;
-using WMS.Inv.Interface;
 using WMS.Inv.InvExt;
-using WMS.RF.Data;
 
 namespace Man.Loading.Query.Main {
     /// <summary>

@@ -4,18 +4,11 @@ using Calmerio.Win;
 using Calmerio.Win.BaseVM;
 using Calmerio.Win.BaseVM.Command;
 using Smart.Data.WMS;
-using Smart.Data.WMS.ViewModels.Item;
-using Smart.Win.App;
-using Smart.Win.WMS.MasterData;
-using Smart.Win.WMS.MasterData.Customers;
-using Smart.Win.WMS.Warehouse;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WMS.Inv.Interface;
 using WMS.Inv.InvExt;
-using WMS.RF.Data;
 
 namespace Man.Loading.Query.Main {
     /// <summary>

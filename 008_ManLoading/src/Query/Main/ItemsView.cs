@@ -1,18 +1,11 @@
 using Calmerio.Helper;
 using Calmerio.Win.BaseVM;
 using Smart.Data.WMS;
-using Smart.Data.WMS.ViewModels.Item;
-using Smart.Win.App;
-using Smart.Win.WMS.MasterData;
-using Smart.Win.WMS.MasterData.Customers;
-using Smart.Win.WMS.Warehouse;
 using System;
 using System.ComponentModel;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using WMS.Inv.Interface;
 using WMS.Inv.InvExt;
-using WMS.RF.Data;
 
 namespace Man.Loading.Query.Main {
     /// <summary>

@@ -1,8 +1,4 @@
 using Calmerio.Win.BaseVM.Command;
-using Smart.Win.App;
-using Smart.Win.WMS.MasterData;
-using Smart.Win.WMS.MasterData.Customers;
-using Smart.Win.WMS.Warehouse;
 using System;
 using System.Data.SqlTypes;
 using System.Windows.Forms;

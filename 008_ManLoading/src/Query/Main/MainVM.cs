@@ -6,21 +6,13 @@ using Calmerio.Win;
 using Calmerio.Win.BaseVM;
 using Calmerio.Win.BaseVM.Command;
 using Smart.Data.WMS;
-using Smart.Data.WMS.ViewModels;
-using Smart.Data.WMS.ViewModels.Item;
-using Smart.Win.App;
-using Smart.Win.WMS.MasterData;
-using Smart.Win.WMS.MasterData.Customers;
-using Smart.Win.WMS.Warehouse;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Windows.Forms;
-using WMS.Inv.Interface;
 using WMS.Inv.InvExt;
-using WMS.RF.Data;
 
 namespace Man.Loading.Query.Main {
     /// <summary>

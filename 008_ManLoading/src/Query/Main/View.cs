@@ -9,7 +9,7 @@ namespace Man.Loading.Query.Main
     /// <summary>
     /// Browse screen for loading tasks, with the selected task's items shown in a grid below.
     /// </summary>
-    public class View : BaseViews.AbstractBrowseView,  IGetBaseFormView
+    public partial class View : BaseViews.AbstractBrowseView,  IGetBaseFormView
     {
         private MainVM _VM;
         private Query _Query;

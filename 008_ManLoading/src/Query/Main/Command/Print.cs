@@ -59,7 +59,7 @@ namespace Man.Loading.Query.Main.Command
                         report.Print();
                         // The print count is only updated after Print returns without throwing;
                         // designer mode never counts as a print.
-                        var m = AppContext.Instans.Call((p) => p.UpdatePrintCount(PrintTaskType.load_task, true, task_id));
+                        var m = AppContext.Instans.Call((p) => p.UpdatePrintCount(PrintTaskType.LoadTask, true, task_id));
                     }
                 }
                 catch (Exception ex)

@@ -54,7 +54,7 @@ namespace Man.Loading.Query.Main.Command
                         report.Print();
                         // This updates the same load_task print count as the loading sheet, so
                         // both reports add to one counter.
-                        var m = AppContext.Instans.Call((p) => p.UpdatePrintCount(PrintTaskType.load_task, true, task_id));
+                        var m = AppContext.Instans.Call((p) => p.UpdatePrintCount(PrintTaskType.LoadTask, true, task_id));
                     }
                 }
                 catch (Exception ex)
