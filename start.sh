@@ -8,8 +8,7 @@ cd "$(dirname "$0")"
 MAN=019_WMSMan/bin/Debug/net48
 SRV=stubs/WmsServer/bin/Debug/net48
 if [ ! -f "$MAN/WMS.Man.exe" ] || [ ! -f "$SRV/WmsServer.exe" ]; then
-  dotnet build 019_WMSMan/019_WMSMan.csproj
-  dotnet build stubs/WmsServer/WmsServer.csproj
+  dotnet build WMS.sln
 fi
 (cd "$SRV" && exec mono WmsServer.exe) &
 SERVER=$!
