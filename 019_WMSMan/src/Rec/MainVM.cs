@@ -9,18 +9,13 @@ using BaseViewModel;
 using System.Windows.Forms;
 using WindowsFormsToolkit.CommandManager;
 using Smart.Data.WMS;
-using Smart.Data.WMS.Contracts;
 using Calmerio.Helper;
 using Calmerio.Model;
 using System.Diagnostics;
 using Calmerio.Win.Helper;
-using Smart.Data.WMS.RF;
 using Calmerio.Tools.ViewModel.Commands;
-using Smart.Data.WMS.Services;
-using Smart.Data.WMS.Printer;
 using WMS.Man.Rec.Rec.Main;
 using WMS.Man.Rec.Rec.Item;
-using WMS.Man.Rec.Rec.Order;
 
 namespace WMS.Man.Rec
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Smart.Data.ViewModel;
-using Calmerio.Win.Views;
 using System.Windows.Forms;
 using Calmerio.Win.BaseVM.Command;
 

@@ -1,6 +1,5 @@
 using Smart.Data.WMS;
 using System;
-using WMS.Service;
 using Smart.Data;
 
 namespace WMS.Man.Rec.Check.Main

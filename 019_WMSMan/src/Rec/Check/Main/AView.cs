@@ -1,0 +1,15 @@
+namespace WMS.Man.Rec.Check.Main
+{
+    /// <summary>
+    /// Concrete browse control hosted by View; it adds no columns of its own.
+    /// </summary>
+    public class AView : BaseViews.AbstractBrowseView
+    {
+        /// <summary>
+        /// Left empty because View sets the grid columns itself.
+        /// </summary>
+        protected override void InitGridColumns()
+        {
+        }
+    }
+}
