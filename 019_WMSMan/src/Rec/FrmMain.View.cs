@@ -43,8 +43,10 @@ namespace WMS.Man.Rec
             bsOrderEdit.DataSource = vm.OrderEdit;
             ShowOrder();
 
-            bsRecOrders.CurrentChanged += (s, e) => vm.ChangeOrder(bsRecOrders.Current as RecOrder);
-            bsRecItems.CurrentChanged += (s, e) => vm.ChangeRecItem(bsRecItems.Current as RecRecItem);
+            bsRecOrders.CurrentChanged += (s, e) => ShowCurrentOrder();
+            bsRecOrders.ListChanged += (s, e) => ShowCurrentOrder();
+            bsRecItems.CurrentChanged += (s, e) => ShowCurrentRecItem();
+            bsRecItems.ListChanged += (s, e) => ShowCurrentRecItem();
             vm.PropertyChanged += ViewModel_PropertyChanged;
             vm.OrderEdit.PropertyChanged += OrderEdit_PropertyChanged;
             vm.Query.PropertyChanged += (s, e) => ShowDates();
@@ -149,6 +151,28 @@ namespace WMS.Man.Rec
                 tsMain.Items.Add(item);
                 _commandManager.Bind(cmd, item);
             }
+        }
+
+        private object _currentOrder, _currentRecItem;
+
+        /// <summary>
+        /// Tells the view model the row that became current, once per change (a repeated notice
+        /// of the same row would cancel its pending load of the lines).
+        /// </summary>
+        private void ShowCurrentOrder()
+        {
+            var order = bsRecOrders.Count == 0 ? null : bsRecOrders.Current as RecOrder;
+            if (order == _currentOrder) return;
+            _currentOrder = order;
+            ViewModel.ChangeOrder(order);
+        }
+
+        private void ShowCurrentRecItem()
+        {
+            var item = bsRecItems.Count == 0 ? null : bsRecItems.Current as RecRecItem;
+            if (item == _currentRecItem) return;
+            _currentRecItem = item;
+            ViewModel.ChangeRecItem(item);
         }
 
         private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e)
