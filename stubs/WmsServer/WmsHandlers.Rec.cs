@@ -35,7 +35,7 @@ namespace WmsServer
                 rows = rows.Where(x => Has(x.partner_name, p.partner) || Has(x.partner_id, p.partner) || Has(x.partner_asst_code, p.partner));
             if (!string.IsNullOrEmpty(p.inv))
                 rows = rows.Where(x => Lines(x.id).Any(l => Has(l.inv_code, p.inv) || Has(l.inv_name, p.inv)));
-            return rows.OrderBy(x => x.created_at).ToArray();
+            return rows.OrderBy(x => x.created_at).Select(Spec).ToArray();
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace WmsServer
             return _store.All<RecRecItem>()
                 .Where(x => (string.IsNullOrEmpty(p.mid) || x.mid == p.mid) && (string.IsNullOrEmpty(p.rec_id) || x.rec_id == p.rec_id)
                     && (p.IsLeft || !string.IsNullOrEmpty(x.rec_id)))
-                .ToArray();
+                .Select(Spec).ToArray();
         }
 
         /// <summary>
@@ -66,12 +66,12 @@ namespace WmsServer
                 if (open != null) result.Add(open);
                 else if (line.First().left_rec_qty > 0) result.Add(NewReceipt(line.First()));
             }
-            return result.OrderBy(x => x.sort).ToArray();
+            return result.OrderBy(x => x.sort).Select(Spec).ToArray();
         }
 
         public RecOrderTraceItem[] GetOrderTraceItems(RecCheckItemQuery p)
         {
-            return _store.All<RecOrderTraceItem>().Where(x => x.rec_id == p.rec_id).ToArray();
+            return _store.All<RecOrderTraceItem>().Where(x => x.rec_id == p.rec_id).Select(Spec).ToArray();
         }
 
         /// <summary>
@@ -225,17 +225,17 @@ namespace WmsServer
             if (!string.IsNullOrEmpty(p.pal_id)) rows = rows.Where(x => Has(x.pal_id, p.pal_id));
             if (!string.IsNullOrEmpty(p.inv))
                 rows = rows.Where(x => _store.All<RecCheckItem>().Any(i => i.pw_id == x.id && (Has(i.inv_code, p.inv) || Has(i.inv_name, p.inv))));
-            return rows.OrderBy(x => x.created_at).ToArray();
+            return rows.OrderBy(x => x.created_at).Select(Spec).ToArray();
         }
 
         public RecCheckItem[] GetRecCheckItems(RecCheckItemQuery p)
         {
-            return _store.Query<RecCheckItem>(new { pw_id = p.pw_id, mid = p.mid, rec_id = p.rec_id }).ToArray();
+            return _store.Query<RecCheckItem>(new { pw_id = p.pw_id, mid = p.mid, rec_id = p.rec_id }).Select(Spec).ToArray();
         }
 
         public RecCheckRSZ[] GetRecCheckRSZs()
         {
-            return _store.All<RecCheckRSZ>().OrderBy(x => x.sort).ToArray();
+            return _store.All<RecCheckRSZ>().OrderBy(x => x.sort).Select(Spec).ToArray();
         }
 
         private IEnumerable<RecRecItem> Lines(string mid)
@@ -341,7 +341,8 @@ namespace WmsServer
         }
 
         /// <summary>
-        /// Marks every value of the record as set, so all of them go back to the client.
+        /// Marks every value of the record as set, so all of them go to the client (a null one as
+        /// nil), as the real service sends them, and come back when the client saves it.
         /// </summary>
         private static T Spec<T>(T record)
         {
