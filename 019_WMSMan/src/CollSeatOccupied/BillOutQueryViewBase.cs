@@ -1,15 +1,7 @@
 using System.Windows.Forms;
 //================CustControl=====================
-using WindowsFormsToolkit.PropertyGrid;
-using WindowsFormsToolkit.Databinding;
-using WindowsFormsToolkit.Validation;
-using WindowsFormsToolkit.Controls;
-using WindowsFormsToolkit.Data;
-using WindowsFormsToolkit.Themes;
 using WindowsFormsToolkit.MVVM;
 //================CustControl=====================
-using System.ServiceModel;
-using System.ServiceModel.Channels;
 
 
 namespace WMS.Man.CollSeatOccupied

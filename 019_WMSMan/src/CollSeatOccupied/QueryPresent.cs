@@ -4,13 +4,13 @@ using System.Linq;
 using System.Windows.Forms;
 using Smart.Data.WMS;
 using WMS.Man.PickTask;
-using WMS.Man.Common;
 using Calmerio.Win;
-using WMS.Man.Base;
 using Calmerio.Helper;
 
 namespace WMS.Man.CollSeatOccupied
 {
+    using LineSum = WMS.Man.PickTask.LineSum;
+
     public class QueryPresent : ViewModelSorted<Smart.Data.WMS.CollSeatOccupied>
     {
         public QueryView View

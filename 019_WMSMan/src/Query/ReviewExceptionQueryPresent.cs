@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using WindowsFormsToolkit.MVVM;
-using WMS.Man.Base;
 using Calmerio.Win;
 using System.Windows.Forms;
 using Calmerio.Helper;

@@ -1,4 +1,3 @@
-using WMS.Session.Client;
 namespace WMS.Man.Review
 {
     using System;

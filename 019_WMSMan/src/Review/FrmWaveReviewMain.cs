@@ -1,6 +1,5 @@
 using Calmerio.Helper;
 using Calmerio.Win;
-using Smart.Data.RF;
 using Smart.Data.WMS;
 using System;
 using System.Drawing;

@@ -1,5 +1,4 @@
 using Smart.Data.WMS;
-using WMS.Man.Lib; using WMS.Man.Model;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +7,7 @@ using WindowsFormsToolkit.MVVM;
 
 namespace WMS.Man.Review
 {
-    public class FrmWaveReviewMain : frmWaveReviewBase, IBaseFormView
+    public partial class FrmWaveReviewMain : frmWaveReviewBase, IBaseFormView
     {
         void IBaseFormView.Show()
         {
@@ -21,7 +20,7 @@ namespace WMS.Man.Review
         }
     }
 
-    public class frmWaveReviewBase : WindowsFormsToolkit.MVVM.BaseFormView<WaveReviewPresent>
+    public class frmWaveReviewBase : WMS.Man.BaseFormView<WaveReviewPresent>
     {
         public frmWaveReviewBase()
             : this(new WaveReviewPresent())
