@@ -230,6 +230,9 @@ namespace WMS.Tests
         [Fact]
         public void Auto_review_is_offered_only_to_an_auto_review_station_and_posts_with_the_chosen_packer()
         {
+            // The program keeps one user dialog; Mono's grid fails to rebind it to a shorter list
+            // while its current row lies past the new end (after the picker tests), so start anew.
+            WMS.Man.SelectView.SelectRoleUserView.Instans.Dispose();
             using (var shell = new Shell())
             {
                 var view = OpenStation(shell);
