@@ -2,10 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WMS.Man.PickTask;
 
 namespace WMS.Man.CollSeatOccupied
 {
+    using LineSum = WMS.Man.PickTask.LineSum;
+
     /// <summary>
     /// 集货位占用: the collection seats still held by orders, by load status (the list on the left)
     /// and by bill code or customer (the search box); 清理 frees the seat the user is on, a double
