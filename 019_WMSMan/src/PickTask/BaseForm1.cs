@@ -1,6 +1,5 @@
 using Smart.Data.WMS;
 using System.Windows.Forms;
-using Calmerio.Win2;
 using Calmerio.Win.BaseVM;
 using System.Linq.Expressions;
 

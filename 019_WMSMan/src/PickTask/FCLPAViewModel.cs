@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Calmerio.Win;
-using Calmerio.Invo.Consts;
 
 namespace WMS.Man.PickTask
 {

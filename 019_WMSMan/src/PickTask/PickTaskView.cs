@@ -4,30 +4,14 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using EntryForm;
-using Smart.Model.WMS;
 using Smart.Data.WMS;
 using System.Linq;
-using Calmerio.Parameter;
-using Calmerio.DataModel;
-using Calmerio.Win.Events;
 using Calmerio.Win;
-using Calmerio.Domain;
 using Calmerio.Model;
-using Calmerio.Application.Utils;
-using Smart.Package.OutHandler;
 using System.Collections;
 using Calmerio;
 using Calmerio.Helper;
-using Smart.Data.SMT;
-using Smart.Controls.Data.WMS;
-using Smart.Controls.WMS;
-using Calmerio.Controls.Win;
-using Smart.Data.Control.WMS;
-using Smart.Package.OutHandler.Pick;
-using Calmerio.Win.Policy;
 using WMS.Man.PickTask;
-using Smart.Package.Text;
 
 namespace WMS.Man.PickTask {
     public partial class PickTaskView : BaseForm1, IPickTaskView {
@@ -147,7 +131,7 @@ namespace WMS.Man.PickTask {
 
                     // Control.MousePosition is in screen coordinates, which is what this Show
                     // overload takes.
-                    this.cMenu.Show(Control.MousePosition.X, Control.MousePosition.Y);
+                    this.cMenu.Show(System.Windows.Forms.Control.MousePosition.X, System.Windows.Forms.Control.MousePosition.Y);
                 }
             }
         } 
