@@ -688,7 +688,7 @@ namespace WMS.Man.PickTask
         /// </summary>
         public void SelectItems(string headText, string key, string value, int count)
         {
-            var bills = BillView.Where(x => Shown(x, key) == value);
+            var bills = _filtered.Where(x => Shown(x, key) == value);
             if (count > 0) bills = bills.Take(count);
             var chosen = bills.ToList();
             foreach (var b in _filtered) b.Checked = chosen.Contains(b);

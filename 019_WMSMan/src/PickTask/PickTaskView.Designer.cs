@@ -810,9 +810,7 @@ namespace WMS.Man.PickTask
             this.dataGridViewTextBoxColumn2.DataPropertyName = "partner_u_code";
             this.dataGridViewTextBoxColumn2.HeaderText = "客户标识";
             this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
-            this.dataGridViewTextBoxColumn2.ReadOnly = true;
             this.dataGridViewTextBoxColumn2.Visible = false;
-            this.dataGridViewTextBoxColumn2.Width = 90;
             // 
             // LineName
             // 
@@ -1335,27 +1333,21 @@ namespace WMS.Man.PickTask
             this.dataGridViewTextBoxColumn19.DataPropertyName = "review_seat_count";
             this.dataGridViewTextBoxColumn19.HeaderText = "复核位";
             this.dataGridViewTextBoxColumn19.Name = "dataGridViewTextBoxColumn19";
-            this.dataGridViewTextBoxColumn19.ReadOnly = true;
             this.dataGridViewTextBoxColumn19.Visible = false;
-            this.dataGridViewTextBoxColumn19.Width = 60;
             // 
             // fclcountpickedDataGridViewTextBoxColumn
             // 
             this.fclcountpickedDataGridViewTextBoxColumn.DataPropertyName = "fcl_count_picked";
             this.fclcountpickedDataGridViewTextBoxColumn.HeaderText = "已拣件数";
             this.fclcountpickedDataGridViewTextBoxColumn.Name = "fclcountpickedDataGridViewTextBoxColumn";
-            this.fclcountpickedDataGridViewTextBoxColumn.ReadOnly = true;
             this.fclcountpickedDataGridViewTextBoxColumn.Visible = false;
-            this.fclcountpickedDataGridViewTextBoxColumn.Width = 60;
             // 
             // fclcountpickedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "fcl_count_pickedSpecified";
             this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "fcl_count_pickedSpecified";
             this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.Name = "fclcountpickedSpecifiedDataGridViewCheckBoxColumn";
-            this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.fclcountpickedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // bsMatLoad
             // 
@@ -1536,171 +1528,133 @@ namespace WMS.Man.PickTask
             this.matidDataGridViewTextBoxColumn.DataPropertyName = "mat_id";
             this.matidDataGridViewTextBoxColumn.HeaderText = "复核台ID";
             this.matidDataGridViewTextBoxColumn.Name = "matidDataGridViewTextBoxColumn";
-            this.matidDataGridViewTextBoxColumn.ReadOnly = true;
             this.matidDataGridViewTextBoxColumn.Visible = false;
-            this.matidDataGridViewTextBoxColumn.Width = 60;
             // 
             // itemcountDataGridViewTextBoxColumn2
             // 
             this.itemcountDataGridViewTextBoxColumn2.DataPropertyName = "item_count";
             this.itemcountDataGridViewTextBoxColumn2.HeaderText = "item_count";
             this.itemcountDataGridViewTextBoxColumn2.Name = "itemcountDataGridViewTextBoxColumn2";
-            this.itemcountDataGridViewTextBoxColumn2.ReadOnly = true;
             this.itemcountDataGridViewTextBoxColumn2.Visible = false;
-            this.itemcountDataGridViewTextBoxColumn2.Width = 50;
             // 
             // boxcountDataGridViewTextBoxColumn
             // 
             this.boxcountDataGridViewTextBoxColumn.DataPropertyName = "box_count";
             this.boxcountDataGridViewTextBoxColumn.HeaderText = "box_count";
             this.boxcountDataGridViewTextBoxColumn.Name = "boxcountDataGridViewTextBoxColumn";
-            this.boxcountDataGridViewTextBoxColumn.ReadOnly = true;
             this.boxcountDataGridViewTextBoxColumn.Visible = false;
-            this.boxcountDataGridViewTextBoxColumn.Width = 50;
             // 
             // boxcountcheckedDataGridViewTextBoxColumn
             // 
             this.boxcountcheckedDataGridViewTextBoxColumn.DataPropertyName = "box_count_checked";
             this.boxcountcheckedDataGridViewTextBoxColumn.HeaderText = "box_count_checked";
             this.boxcountcheckedDataGridViewTextBoxColumn.Name = "boxcountcheckedDataGridViewTextBoxColumn";
-            this.boxcountcheckedDataGridViewTextBoxColumn.ReadOnly = true;
             this.boxcountcheckedDataGridViewTextBoxColumn.Visible = false;
-            this.boxcountcheckedDataGridViewTextBoxColumn.Width = 50;
             // 
             // fclcountcheckedDataGridViewTextBoxColumn
             // 
             this.fclcountcheckedDataGridViewTextBoxColumn.DataPropertyName = "fcl_count_checked";
             this.fclcountcheckedDataGridViewTextBoxColumn.HeaderText = "fcl_count_checked";
             this.fclcountcheckedDataGridViewTextBoxColumn.Name = "fclcountcheckedDataGridViewTextBoxColumn";
-            this.fclcountcheckedDataGridViewTextBoxColumn.ReadOnly = true;
             this.fclcountcheckedDataGridViewTextBoxColumn.Visible = false;
-            this.fclcountcheckedDataGridViewTextBoxColumn.Width = 50;
             // 
             // idDataGridViewTextBoxColumn1
             // 
             this.idDataGridViewTextBoxColumn1.DataPropertyName = "id";
             this.idDataGridViewTextBoxColumn1.HeaderText = "id";
             this.idDataGridViewTextBoxColumn1.Name = "idDataGridViewTextBoxColumn1";
-            this.idDataGridViewTextBoxColumn1.ReadOnly = true;
             this.idDataGridViewTextBoxColumn1.Visible = false;
-            this.idDataGridViewTextBoxColumn1.Width = 50;
             // 
             // isfreeDataGridViewCheckBoxColumn
             // 
             this.isfreeDataGridViewCheckBoxColumn.DataPropertyName = "is_free";
             this.isfreeDataGridViewCheckBoxColumn.HeaderText = "is_free";
             this.isfreeDataGridViewCheckBoxColumn.Name = "isfreeDataGridViewCheckBoxColumn";
-            this.isfreeDataGridViewCheckBoxColumn.ReadOnly = true;
             this.isfreeDataGridViewCheckBoxColumn.Visible = false;
-            this.isfreeDataGridViewCheckBoxColumn.Width = 40;
             // 
             // itemcountpickedDataGridViewTextBoxColumn
             // 
             this.itemcountpickedDataGridViewTextBoxColumn.DataPropertyName = "item_count_picked";
             this.itemcountpickedDataGridViewTextBoxColumn.HeaderText = "item_count_picked";
             this.itemcountpickedDataGridViewTextBoxColumn.Name = "itemcountpickedDataGridViewTextBoxColumn";
-            this.itemcountpickedDataGridViewTextBoxColumn.ReadOnly = true;
             this.itemcountpickedDataGridViewTextBoxColumn.Visible = false;
-            this.itemcountpickedDataGridViewTextBoxColumn.Width = 50;
             // 
             // itemcountworkingDataGridViewTextBoxColumn
             // 
             this.itemcountworkingDataGridViewTextBoxColumn.DataPropertyName = "item_count_working";
             this.itemcountworkingDataGridViewTextBoxColumn.HeaderText = "item_count_working";
             this.itemcountworkingDataGridViewTextBoxColumn.Name = "itemcountworkingDataGridViewTextBoxColumn";
-            this.itemcountworkingDataGridViewTextBoxColumn.ReadOnly = true;
             this.itemcountworkingDataGridViewTextBoxColumn.Visible = false;
-            this.itemcountworkingDataGridViewTextBoxColumn.Width = 50;
             // 
             // boxcountSpecifiedDataGridViewCheckBoxColumn
             // 
             this.boxcountSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "box_countSpecified";
             this.boxcountSpecifiedDataGridViewCheckBoxColumn.HeaderText = "box_countSpecified";
             this.boxcountSpecifiedDataGridViewCheckBoxColumn.Name = "boxcountSpecifiedDataGridViewCheckBoxColumn";
-            this.boxcountSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.boxcountSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.boxcountSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // boxcountcheckedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "box_count_checkedSpecified";
             this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "box_count_checkedSpecified";
             this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.Name = "boxcountcheckedSpecifiedDataGridViewCheckBoxColumn";
-            this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.boxcountcheckedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // boxcountpickedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "box_count_pickedSpecified";
             this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "box_count_pickedSpecified";
             this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.Name = "boxcountpickedSpecifiedDataGridViewCheckBoxColumn";
-            this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.boxcountpickedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // fclcountSpecifiedDataGridViewCheckBoxColumn
             // 
             this.fclcountSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "fcl_countSpecified";
             this.fclcountSpecifiedDataGridViewCheckBoxColumn.HeaderText = "fcl_countSpecified";
             this.fclcountSpecifiedDataGridViewCheckBoxColumn.Name = "fclcountSpecifiedDataGridViewCheckBoxColumn";
-            this.fclcountSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.fclcountSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.fclcountSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // fclcountcheckedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "fcl_count_checkedSpecified";
             this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "fcl_count_checkedSpecified";
             this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.Name = "fclcountcheckedSpecifiedDataGridViewCheckBoxColumn";
-            this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.fclcountcheckedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // isfreeSpecifiedDataGridViewCheckBoxColumn
             // 
             this.isfreeSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "is_freeSpecified";
             this.isfreeSpecifiedDataGridViewCheckBoxColumn.HeaderText = "is_freeSpecified";
             this.isfreeSpecifiedDataGridViewCheckBoxColumn.Name = "isfreeSpecifiedDataGridViewCheckBoxColumn";
-            this.isfreeSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.isfreeSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.isfreeSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // itemcountSpecifiedDataGridViewCheckBoxColumn1
             // 
             this.itemcountSpecifiedDataGridViewCheckBoxColumn1.DataPropertyName = "item_countSpecified";
             this.itemcountSpecifiedDataGridViewCheckBoxColumn1.HeaderText = "item_countSpecified";
             this.itemcountSpecifiedDataGridViewCheckBoxColumn1.Name = "itemcountSpecifiedDataGridViewCheckBoxColumn1";
-            this.itemcountSpecifiedDataGridViewCheckBoxColumn1.ReadOnly = true;
             this.itemcountSpecifiedDataGridViewCheckBoxColumn1.Visible = false;
-            this.itemcountSpecifiedDataGridViewCheckBoxColumn1.Width = 40;
             // 
             // itemcountcheckedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "item_count_checkedSpecified";
             this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "item_count_checkedSpecified";
             this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.Name = "itemcountcheckedSpecifiedDataGridViewCheckBoxColumn";
-            this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // itemcountpickedSpecifiedDataGridViewCheckBoxColumn
             // 
             this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "item_count_pickedSpecified";
             this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.HeaderText = "item_count_pickedSpecified";
             this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.Name = "itemcountpickedSpecifiedDataGridViewCheckBoxColumn";
-            this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // matidSpecifiedDataGridViewCheckBoxColumn
             // 
             this.matidSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "mat_idSpecified";
             this.matidSpecifiedDataGridViewCheckBoxColumn.HeaderText = "mat_idSpecified";
             this.matidSpecifiedDataGridViewCheckBoxColumn.Name = "matidSpecifiedDataGridViewCheckBoxColumn";
-            this.matidSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.matidSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.matidSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // tpErrors
             // 
@@ -2370,72 +2324,56 @@ namespace WMS.Man.PickTask
             this.isstoppickSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "is_stop_pickSpecified";
             this.isstoppickSpecifiedDataGridViewCheckBoxColumn.HeaderText = "is_stop_pickSpecified";
             this.isstoppickSpecifiedDataGridViewCheckBoxColumn.Name = "isstoppickSpecifiedDataGridViewCheckBoxColumn";
-            this.isstoppickSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.isstoppickSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.isstoppickSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // pickstarthourSpecifiedDataGridViewCheckBoxColumn
             // 
             this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "pick_start_hourSpecified";
             this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.HeaderText = "pick_start_hourSpecified";
             this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.Name = "pickstarthourSpecifiedDataGridViewCheckBoxColumn";
-            this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.pickstarthourSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // pickendhourSpecifiedDataGridViewCheckBoxColumn
             // 
             this.pickendhourSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "pick_end_hourSpecified";
             this.pickendhourSpecifiedDataGridViewCheckBoxColumn.HeaderText = "pick_end_hourSpecified";
             this.pickendhourSpecifiedDataGridViewCheckBoxColumn.Name = "pickendhourSpecifiedDataGridViewCheckBoxColumn";
-            this.pickendhourSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.pickendhourSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.pickendhourSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // ordercountSpecifiedDataGridViewCheckBoxColumn
             // 
             this.ordercountSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "order_countSpecified";
             this.ordercountSpecifiedDataGridViewCheckBoxColumn.HeaderText = "order_countSpecified";
             this.ordercountSpecifiedDataGridViewCheckBoxColumn.Name = "ordercountSpecifiedDataGridViewCheckBoxColumn";
-            this.ordercountSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.ordercountSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.ordercountSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // itemcountSpecifiedDataGridViewCheckBoxColumn
             // 
             this.itemcountSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "item_countSpecified";
             this.itemcountSpecifiedDataGridViewCheckBoxColumn.HeaderText = "item_countSpecified";
             this.itemcountSpecifiedDataGridViewCheckBoxColumn.Name = "itemcountSpecifiedDataGridViewCheckBoxColumn";
-            this.itemcountSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.itemcountSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.itemcountSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // orderamtSpecifiedDataGridViewCheckBoxColumn
             // 
             this.orderamtSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "order_amtSpecified";
             this.orderamtSpecifiedDataGridViewCheckBoxColumn.HeaderText = "order_amtSpecified";
             this.orderamtSpecifiedDataGridViewCheckBoxColumn.Name = "orderamtSpecifiedDataGridViewCheckBoxColumn";
-            this.orderamtSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.orderamtSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.orderamtSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // ordertimeminiSpecifiedDataGridViewCheckBoxColumn
             // 
             this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "order_time_miniSpecified";
             this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.HeaderText = "order_time_miniSpecified";
             this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.Name = "ordertimeminiSpecifiedDataGridViewCheckBoxColumn";
-            this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.ordertimeminiSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // ordertimemaxSpecifiedDataGridViewCheckBoxColumn
             // 
             this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.DataPropertyName = "order_time_maxSpecified";
             this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.HeaderText = "order_time_maxSpecified";
             this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.Name = "ordertimemaxSpecifiedDataGridViewCheckBoxColumn";
-            this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.ReadOnly = true;
             this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.Visible = false;
-            this.ordertimemaxSpecifiedDataGridViewCheckBoxColumn.Width = 40;
             // 
             // bsPickLine
             // 
