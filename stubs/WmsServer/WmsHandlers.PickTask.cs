@@ -72,7 +72,7 @@ namespace WmsServer
         {
             foreach (var b in Bills(ids).Where(x => x.status_id == 0))
             {
-                foreach (var l in Lines(b.id).ToList())
+                foreach (var l in BillLines(b.id).ToList())
                 {
                     var s = Stock(l.inv_id);
                     var have = s == null ? 0 : s.qty;
@@ -80,7 +80,7 @@ namespace WmsServer
                     if (have <= 0) _store.All<PickBillLine>().Remove(l);
                     else l.qty = have;
                 }
-                var lines = Lines(b.id).ToList();
+                var lines = BillLines(b.id).ToList();
                 b.detail_count = lines.Count;
                 b.sum_qty = lines.Sum(x => x.qty);
                 b.IsError = false;
@@ -157,6 +157,7 @@ namespace WmsServer
         /// </summary>
         public ReviewMatLoad[] GetReviewMatLoad(ReviewMatLoadQuery p)
         {
+            if (p == null || p.rsz_id == 0) return _store.Query<ReviewMatLoad>(p).ToArray();
             var mats = _store.All<ReviewMatZone>().Where(x => x.rsz_id == p.rsz_id).Select(x => x.mat_id).ToList();
             return _store.All<ReviewMatLoad>().Where(x => mats.Contains(x.id)).ToArray();
         }
@@ -167,9 +168,10 @@ namespace WmsServer
         public void SetReviewSeatStatus(int review_mat_id, bool review_mat_idSpecified, bool is_enabled, bool is_enabledSpecified, int? user_id, bool user_idSpecified)
         {
             var mat = _store.All<ReviewMatLoad>().FirstOrDefault(x => x.id == review_mat_id);
-            if (mat == null) throw new Exception("复核台不存在");
+            if (mat == null) throw new Exception(string.Format("复核台{0}不存在", review_mat_id));
             if (is_enabled && !user_id.HasValue) throw new Exception("启用复核台需要指定用户");
             mat.is_ready = is_enabled;
+            mat.is_readySpecified = true;
         }
 
         /// <summary>
@@ -187,7 +189,7 @@ namespace WmsServer
         /// </summary>
         public FCLPA GetPickerRouteAssign(PickTaskPostParam p)
         {
-            var lines = Bills(p.bill_ids).SelectMany(b => Lines(b.id)).Select(l => new { l, s = Stock(l.inv_id) }).Where(x => x.s != null).ToList();
+            var lines = Bills(p.bill_ids).SelectMany(b => BillLines(b.id)).Select(l => new { l, s = Stock(l.inv_id) }).Where(x => x.s != null).ToList();
             var zones = lines.GroupBy(x => x.s.zone).OrderBy(g => g.Key).Select(g => new FCLPAZone
             {
                 zone = g.Key, items_count = g.Count(), items_countSpecified = true,
@@ -235,7 +237,7 @@ namespace WmsServer
             if (errors.Count > 0) throw new Exception(string.Join(" ", errors));
             if (NeedPicked2(bills) && !p.picked_by2.HasValue) throw new Exception("含双人拣货的商品,需要第二拣货人");
 
-            var lines = bills.SelectMany(b => Lines(b.id)).ToList();
+            var lines = bills.SelectMany(b => BillLines(b.id)).ToList();
             ReviewSeatLoad seat = null;
             if (!p.is_fcl_pick)
             {
@@ -324,7 +326,7 @@ namespace WmsServer
             return Waiting().Where(x => x.rsz_id == rsz_id && !IsQueued(x, now)).ToList();
         }
 
-        private IEnumerable<PickBillLine> Lines(string bill_id)
+        private IEnumerable<PickBillLine> BillLines(string bill_id)
         {
             return _store.All<PickBillLine>().Where(x => x.bill_id == bill_id);
         }
@@ -341,7 +343,7 @@ namespace WmsServer
 
         private bool NeedPicked2(IEnumerable<Pickable> bills)
         {
-            return bills.SelectMany(b => Lines(b.id)).Any(l => { var s = Stock(l.inv_id); return s != null && s.need_picked2; });
+            return bills.SelectMany(b => BillLines(b.id)).Any(l => { var s = Stock(l.inv_id); return s != null && s.need_picked2; });
         }
 
         /// <summary>
@@ -351,7 +353,7 @@ namespace WmsServer
         private List<string> Shortages(Pickable b, Dictionary<int, decimal> left)
         {
             var r = new List<string>();
-            foreach (var l in Lines(b.id))
+            foreach (var l in BillLines(b.id))
             {
                 decimal have;
                 if (!left.TryGetValue(l.inv_id, out have))

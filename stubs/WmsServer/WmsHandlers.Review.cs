@@ -21,25 +21,6 @@ namespace WmsServer
     public partial class WmsHandlers
     {
         /// <summary>
-        /// Every review station (this stand-in keeps no zone per station).
-        /// </summary>
-        public ReviewMatLoad[] GetReviewMatLoad(ReviewMatLoadQuery p)
-        {
-            return _store.Query<ReviewMatLoad>(p).ToArray();
-        }
-
-        /// <summary>
-        /// Starts (is_enabled) or stops a review station: its is_ready.
-        /// </summary>
-        public void SetReviewSeatStatus(int review_mat_id, bool review_mat_idSpecified, bool is_enabled, bool is_enabledSpecified, int? user_id, bool user_idSpecified)
-        {
-            var mat = _store.All<ReviewMatLoad>().FirstOrDefault(x => x.id == review_mat_id);
-            if (mat == null) throw new Exception(string.Format("复核台{0}不存在", review_mat_id));
-            mat.is_ready = is_enabled;
-            mat.is_readySpecified = true;
-        }
-
-        /// <summary>
         /// The waves of the station that still have an order to review, with their order and line
         /// counts.
         /// </summary>

@@ -151,16 +151,16 @@ namespace WMS.Tests
         [Fact]
         public void The_stop_box_stops_and_restarts_the_station()
         {
-            Store.All<ReviewMatLoad>().Single(x => x.id == 1).is_ready = false;
+            Store.All<ReviewMatLoad>().Single(x => x.id == 11).is_ready = false;
             using (var shell = new Shell())
             {
                 var view = OpenStation(shell);
                 var stop = Find<CheckBox>(view, "cbStopReview");
                 Assert.True(stop.Checked);
                 stop.Checked = false;
-                Assert.True(Store.All<ReviewMatLoad>().Single(x => x.id == 1).is_ready);
+                Assert.True(Store.All<ReviewMatLoad>().Single(x => x.id == 11).is_ready);
                 stop.Checked = true;
-                Assert.False(Store.All<ReviewMatLoad>().Single(x => x.id == 1).is_ready);
+                Assert.False(Store.All<ReviewMatLoad>().Single(x => x.id == 11).is_ready);
             }
         }
 

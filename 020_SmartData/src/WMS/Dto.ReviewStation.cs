@@ -204,14 +204,4 @@ namespace Smart.Data.WMS {
         }
     }
     
-    /// <summary>
-    /// The move types (move_type_id) that the client tells apart.
-    /// </summary>
-    public enum MoveTypes
-    {
-        /// <summary>
-        /// B2C 出库任务（多订单模式）
-        /// </summary>
-        B2COut = 23,
-    }
 }
