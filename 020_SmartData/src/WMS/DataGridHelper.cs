@@ -339,9 +339,13 @@ namespace Smart.Data.WMS
                     }
 
                 }
-                // A width of 0 or less means "keep the width set above".
+                // A width of 0 or less means "keep the width set above"; a given width below the
+                // template's minimum lowers the minimum, which the grid would refuse it for.
                 if (item.Value.Width > 0)
+                {
+                    c.MinimumWidth = Math.Min(c.MinimumWidth, item.Value.Width);
                     c.Width = item.Value.Width;
+                }
                 // NotSet means "keep the template or designer mode".
                 if (item.Value.SizeMode != DataGridViewAutoSizeColumnMode.NotSet)
                     c.AutoSizeMode = item.Value.SizeMode;

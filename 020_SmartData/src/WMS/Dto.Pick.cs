@@ -1449,6 +1449,8 @@ namespace Smart.Data.WMS {
         
         private bool tpl_flag_rootFieldSpecified;
         
+        private string trace_codeField;
+        
         public TPLOrderQuery() {
             Calmerio.Model.IDataSpecifiedHelper.InitSpecified(this);
         }
@@ -1492,6 +1494,17 @@ namespace Smart.Data.WMS {
             }
             set {
                 this.tpl_flag_rootFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string trace_code {
+            get {
+                return this.trace_codeField;
+            }
+            set {
+                this.trace_codeField = value;
             }
         }
     }

@@ -7,7 +7,6 @@ using WMS.Man.Print;
 using BaseViewModel;
 using BaseViews;
 using System.Linq;
-using Calmerio.Res;
 using Calmerio.Helper;
 
 namespace WMS.Man.Pick.Report.Main

@@ -2,22 +2,21 @@ using System;
 using Smart.Data.WMS;
 using System.Windows.Forms;
 using Smart.Data.ViewModel;
-using Smart.Win;
 using Calmerio.Win.BaseVM.Command;
 using WindowsFormsToolkit.CommandManager;
 using Calmerio.Model;
 using Calmerio.Helper;
 using Calmerio;
 using BaseViews;
-using Calmerio.Win.DataGridViewGeneric;
 using BaseViewModel;
+using AView = WMS.Man.TPL.Report.Main.AView;
 namespace WMS.Man.Pick.Report.Main
 {
     /// <summary>
     /// Wraps a plain Form so the browse control can be hosted as a form view: the form, the main
     /// browse control and the detail grid live together and are disposed through MainControl.
     /// </summary>
-    public class View : IBaseFormView
+    public class View : IBaseFormView, IViewControl
     {
         private AbstractBrowseView MainControl;
         private MainVM _VM;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 using Smart.Data.WMS;
-using Smart.Windows.Controls;
 using BaseViewModel;
-using Smart.Data.WMS.ExpressQuery;
 using BaseViews;
 
 namespace WMS.Man.TPL.Report.Main
