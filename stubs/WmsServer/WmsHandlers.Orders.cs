@@ -73,15 +73,6 @@ namespace WmsServer
         }
 
         /// <summary>
-        /// Only the pick tasks of third-party orders (rsz_id 999) are made by this stand-in.
-        /// </summary>
-        public PickTaskPostResult PostPickTask(PickTaskPostParam p)
-        {
-            if (p.rsz_id == 999) return PostTPLPickTask(p);
-            throw new Exception("没有这个拣货区: " + p.rsz_id);
-        }
-
-        /// <summary>
         /// One pick task for the third-party orders p.bill_ids: each must have its transfer executed
         /// (tpl_status_id 1) and be on no task yet (status_id 0); they become running (1).
         /// </summary>

@@ -215,6 +215,8 @@ namespace WmsServer
         /// </summary>
         public PickTaskPostResult PostPickTask(PickTaskPostParam p)
         {
+            // rsz_id 999 is the third-party orders' own zone (WmsHandlers.Orders.cs).
+            if (p.rsz_id == 999) return PostTPLPickTask(p);
             var bills = Bills(p.bill_ids);
             if (bills.Count == 0) throw new Exception("没有要下发的单据");
             var errors = new List<string>();
