@@ -4,8 +4,6 @@ using Model = Smart.Data.WMS.PostErrorServicePostErrorItem;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Calmerio.WMS.Data;
-using WMS.Data;
 using Smart.Data.WMS;
 using Calmerio.Helper;
 #endregion

@@ -1,11 +1,8 @@
 using System;
 using Smart.Data.WMS;
-using Client.Sys;
 using System.Windows.Forms;
 using Calmerio.Helper;
 using System.IO.Ports;
-using Tool.Man;
-using AppContext = Smart.Data.WMS.AppContext;
 
 namespace WMS.Man
 {

@@ -6,8 +6,6 @@ using Calmerio.Win;
 using System.Windows.Forms;
 using WMS.ASRS;
 using Calmerio.Win.BaseVM.Command;
-using Calmerio.Msg;
-using Calmerio.Win.BaseUI.Command;
 using Smart.Data.WMS;
 
 namespace WMS.Man.ASRS

@@ -2,7 +2,6 @@ using System;
 using WMS.ASRS;
 using System.Windows.Forms;
 using Smart.Data.WMS;
-using Calmerio.Win.BaseUI.Extension;
 
 namespace WMS.Man.ASRS
 {

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Calmerio.Win.BaseVM.Command;
 using WindowsFormsToolkit.CommandManager;
 using WMS.ASRS;
-using WindowsFormsToolkit.MVVM.Messaging;
 
 namespace WMS.Man.ASRS
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BaseViewModel;
-using BaseViewModel.Command;
 using BaseViews;
 using Calmerio;
 using Calmerio.Model;

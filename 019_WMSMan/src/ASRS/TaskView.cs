@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using WindowsFormsToolkit;
 using WMS.ASRS;
 using WMS.Man.Control;
-using WMS.Man.ItemsV;
-using WMS.RF.Data;
 
 namespace WMS.Man.ASRS
 {

@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+
+namespace WMS.Man.ASRS
+{
+    /// <summary>
+    /// 立库任务查询条件: the filter panel above the task grid, bound to MainVM.Query (type,
+    /// direction, status, dates, key with its seek mode, pallet) and to the code lists of MainVM.CodeVM.
+    /// </summary>
+    public partial class Query : UserControl
+    {
+        public Query()
+        {
+            InitializeComponent();
+        }
+
+        public void SetDataSource(MainVM vm)
+        {
+            // Replaces the design-time types: the code lists first, so each combo box then shows
+            // the query's value.
+            bsTaskType.DataSource = vm.CodeVM.TaskType;
+            bsStockDir.DataSource = vm.CodeVM.StockDir;
+            bsCheckStatus.DataSource = vm.CodeVM.CheckStatus;
+            bsSeekMode.DataSource = vm.CodeVM.SeekMode;
+            bsQuery.DataSource = vm.Query;
+        }
+    }
+}
