@@ -211,11 +211,6 @@ namespace WmsServer
             _store.All<TaskLog>().Add(new TaskLog { task_id = t.id, action = action, created_at = DateTime.Now, note = note });
         }
 
-        private string StatusName(int status_id)
-        {
-            return _store.All<Code>().Where(x => x.code_type == CodeTypeNames.bill_status && x.id == status_id).Select(x => x.value).FirstOrDefault() ?? status_id.ToString();
-        }
-
         private string TaskTypeName(int task_type)
         {
             return _store.All<Code>().Where(x => x.code_type == CodeTypeNames.asrs_task && x.id == task_type).Select(x => x.value).FirstOrDefault() ?? task_type.ToString();

@@ -127,10 +127,6 @@ namespace WmsServer
             return p;
         }
 
-        public PCVRQuery[] CVRQuery()
-        {
-            return _store.All<PCVRQuery>().ToArray();
-        }
 
         public ReviewExceptionQuery[] GetReviewExceptionQuery()
         {

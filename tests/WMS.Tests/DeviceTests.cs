@@ -88,7 +88,7 @@ namespace WMS.Tests
                 Assert.Equal(new[] { "ZX0001", "ZZ0001", "ZZ0002" }, Column(view, "bsWait", x => x.PALID));
                 Assert.Equal(new[] { "ZZ0003" }, Column(view, "bsPicking", x => x.PALID));
                 Assert.Equal(new[] { "ZZ0004", "ZZ0005" }, Column(view, "bsPicked", x => x.PALID));
-                Assert.Equal(4, ((CVRView)view).bsCVR.Count);
+                Assert.Equal(5, ((CVRView)view).bsCVR.Count);
 
                 // The tote box takes a prefix; the task box an exact task.
                 Find<TextBox>(view, "tbPAL").Text = "ZZ";

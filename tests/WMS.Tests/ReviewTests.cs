@@ -32,6 +32,7 @@ namespace WMS.Tests
             Reset<ReviewMatLoad>(fresh);
             Reset<ReviewExceptionQuery>(fresh);
             Reset<CollSeatOccupied>(fresh);
+            Reset<PCVRQuery>(fresh);
             Reset<WmsServer.MarkPrintCount>(fresh);
         }
 
