@@ -5,27 +5,9 @@ using System.Windows.Forms;
 using System.Web.Services.Protocols;
 
 using Calmerio;
-using Calmerio.Service;
-using Calmerio.Service.Client;
-using Calmerio.Service.WebServiceClient;
-using Calmerio.Service.Web.Services.Protocols;
 using Calmerio.Win;
-using Calmerio.WS;
-using Calmerio.Win.WS;
-using WF.Service;
-using Calmerio.Service.WPF;
-using Smart.App.Vars;
 using Smart.Data;
-using CCWin;
 using Smart.Data.WMS;
-using Smart.Data.Accessor.WMS_Z;
-using Smart.Data.Accessor.Engine;
-using Smart.Data.Accessor.Filter;
-using Smart.Extentions;
-using Infragistics.Win;
-using Smart.Data.Procedures;
-using Calmerio.WMS.Service;
-using Calmerio.WMS.Services.Web;
 
 namespace WMS.Man
 {

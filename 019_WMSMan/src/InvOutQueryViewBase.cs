@@ -1,12 +1,7 @@
 namespace WMS.Man
 {
-    using Calmerio.Controls;
-    using WinFormsUI.Docking;
-    using Calmerio.Service;
     using System.Linq.Expressions;
-    using Man.PickTaskClient;
     using System.Windows.Forms;
-    using Calmerio.WcfCommon;
     using log4net;
 
     public class InvOutQueryViewBase : BaseFormView<InvOutQueryPresent>

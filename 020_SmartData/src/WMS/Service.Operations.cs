@@ -977,6 +977,24 @@ namespace Smart.Data.WMS {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/GetInvInQuery", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public InvInQuery[] GetInvInQuery([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] InvInQueryParam p) {
+            object[] results = this.Invoke("GetInvInQuery", new object[] {
+                        p});
+            return ((InvInQuery[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/GetInvOutQuery", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public InvOutQuery[] GetInvOutQuery([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] InvOutQueryParam p) {
+            object[] results = this.Invoke("GetInvOutQuery", new object[] {
+                        p});
+            return ((InvOutQuery[])(results[0]));
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/GetBillOut", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public QueryServiceBillOutQuery[] GetBillOut() {

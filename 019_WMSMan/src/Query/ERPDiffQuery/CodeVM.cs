@@ -2,12 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Smart.Data.WMS;
-using WMS.Man.Base;
 
 
 namespace WMS.Man.Query.ERPDiffQuery
 {
-    public class CodeVM : WMS.Man.Base.CodeVM
+    public class CodeVM : Smart.Data.ViewModel.CodeVM
     {
         private List<Code> _task_type;
         /// <summary>
