@@ -35,8 +35,8 @@ namespace WMS.Tests
             var top = strip.Items.Cast<ToolStripMenuItem>().ToList();
             var system = top.Single(x => x.Text == "系统");
             var items = system.DropDownItems.Cast<ToolStripItem>().ToList();
-            Assert.Equal("上架查询", items[0].Text);
-            Assert.IsType<ToolStripSeparator>(items[1]);
+            Assert.Equal("上架查询", top.Single(x => x.Text == "查询").DropDownItems[0].Text);
+            Assert.IsType<ToolStripSeparator>(items[0]);
             Assert.DoesNotContain(items, x => x.Text == "RF收货" || x.Text == "系统维护");
             Assert.True(clickable >= 1);
         }

@@ -113,7 +113,7 @@ namespace WMS.Tests
             Assert.Equal("管理员", AppContext.Instans.CurrentUser.name);
             Assert.Contains("华东医药", title);
             Assert.Contains(AppState.BinVer, title);
-            Assert.Contains("系统/上架查询", menu);
+            Assert.Contains("查询/上架查询", menu);
             Assert.DoesNotContain("系统/RF收货", menu);
             Assert.Contains("系统版本:2.0.0", ver);
             Assert.True(File.Exists(Path.Combine("fmt", "Order.frx")));
