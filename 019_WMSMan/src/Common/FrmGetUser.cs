@@ -1,12 +1,15 @@
 using System;
 using System.Windows.Forms;
 using Calmerio.Helper;
+using System.Windows.Forms;
 
 namespace WMS.Man.Common
 {
     /// <summary>
     /// Asks a user to confirm an action with their code and password (e.g. a second picker);
     /// GetUser returns the confirmed user's id, or -1 when the dialog is cancelled.
+    /// Asks for a user's code and password to confirm an operation (确认用户) and checks them
+    /// against the system service.
     /// </summary>
     public partial class FrmGetUser : Form
     {
@@ -18,6 +21,12 @@ namespace WMS.Man.Common
 
         public int UserId { get; private set; }
 
+        }
+
+        /// <summary>
+        /// The id of the user who confirmed, or -1 when the dialog was cancelled; a wrong code or
+        /// password throws the sign-in's error.
+        /// </summary>
         public static int GetUser(string caption)
         {
             using (var f = new FrmGetUser())
@@ -44,6 +53,9 @@ namespace WMS.Man.Common
                 tbPass.Text = string.Empty;
                 DialogResult = DialogResult.None;
                 e.Cancel = true;
+                f.Text = caption;
+                if (f.ShowDialog() != DialogResult.OK) return -1;
+                return AppContext.Instans.Functions.ValidateUser(f.tbUser.Text.Trim(), f.tbPass.Text, true, true).id;
             }
         }
     }
