@@ -14,7 +14,7 @@ namespace WMS.Man
 	/// </summary>
 	public class BillOutQueryPresent : ViewModelSorted<QueryServiceBillOutQuery>
 	{
-        public List<LineSum> LineList;
+        public List<PickTask.LineSum> LineList;
 
         public BillOutQueryView View { get; set; }
         public BillOutQueryPresent()
@@ -79,7 +79,7 @@ namespace WMS.Man
             this.AssignItems(bySubline);
         }
 
-        public void ChangeLine(LineSum line)
+        public void ChangeLine(PickTask.LineSum line)
         {
             // Choosing the line already selected does nothing, avoiding a needless refresh.
             if (_line != line.Name)
@@ -92,7 +92,7 @@ namespace WMS.Man
         public void UpdateLineList()
         {
             var group = items.GroupBy(x => x.line_name);
-            LineList = group.Select(x => new LineSum()
+            LineList = group.Select(x => new PickTask.LineSum()
             {
                 Name = x.Key,
                 BillCount = x.Count(),
@@ -100,7 +100,7 @@ namespace WMS.Man
             }).ToList();
             // The "ALL" row sums all lines, e.g. lines with 3 and 2 bills give 5; Sort -1 keeps it
             // ahead of the named lines.
-            LineList.Add(new LineSum() { 
+            LineList.Add(new PickTask.LineSum() { 
                 Name = "ALL" ,
                 BillCount = LineList.Sum(x=>x.BillCount),
                 ItemCount = LineList.Sum(x=>x.ItemCount),

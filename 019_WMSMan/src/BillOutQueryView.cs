@@ -6,6 +6,7 @@ using WMS.Man.PickTask;
 
 namespace WMS.Man
 {
+
     /// <summary>
     /// 出库单据: the outbound bills by delivery line (the list on the left) and by bill code or
     /// customer (the search box); a double click opens the bill's lines in the outbound query.
@@ -29,13 +30,13 @@ namespace WMS.Man
         /// <summary>
         /// Shows the lines in their Sort order ("ALL" first) and keeps the line chosen before.
         /// </summary>
-        public void UpdateLineList(IEnumerable<LineSum> items)
+        public void UpdateLineList(IEnumerable<PickTask.LineSum> items)
         {
-            var line = lbLines.SelectedItem as LineSum;
+            var line = lbLines.SelectedItem as PickTask.LineSum;
             lbLines.Items.Clear();
             foreach (var x in items.OrderBy(x => x.Sort))
                 lbLines.Items.Add(x);
-            var same = line == null ? null : lbLines.Items.Cast<LineSum>().FirstOrDefault(x => x.Name == line.Name);
+            var same = line == null ? null : lbLines.Items.Cast<PickTask.LineSum>().FirstOrDefault(x => x.Name == line.Name);
             if (same != null)
                 lbLines.SelectedItem = same;
             else if (lbLines.Items.Count > 0)
@@ -44,7 +45,7 @@ namespace WMS.Man
 
         private void lbLines_SelectedIndexChanged(object sender, EventArgs e)
         {
-            var line = lbLines.SelectedItem as LineSum;
+            var line = lbLines.SelectedItem as PickTask.LineSum;
             if (line != null)
                 ViewModel.ChangeLine(line);
         }

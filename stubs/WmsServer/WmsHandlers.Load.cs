@@ -12,13 +12,6 @@ using Smart.Data.WMS;
 
 namespace WmsServer
 {
-    /// <summary>An outbound bill of a customer not yet reviewed (待出库或在出库).</summary>
-    public class WaitingBillOut : QueryServiceBillOutQuery
-    {
-        public string partner_id { get; set; }
-        public string partner_u_code { get; set; }
-    }
-
     /// <summary>How often a document (type, id) has been printed.</summary>
     public class TaskPrintCount
     {
@@ -116,16 +109,9 @@ namespace WmsServer
         {
             var codes = partner_codes ?? new string[0];
             var sb = new StringBuilder();
-            foreach (var b in _store.All<WaitingBillOut>().Where(x => codes.Contains(x.partner_u_code)))
+            foreach (var b in _store.All<OutBill>().Where(x => codes.Contains(x.partner_u_code)))
                 sb.AppendLine(string.Format("{0} {1} {2:MM-dd HH:mm}", b.partner_name, b.code, b.created_at));
             return sb.ToString();
-        }
-
-        public QueryServiceBillOutQuery[] GetBillOutByPartnerId(string partner_id)
-        {
-            return _store.All<WaitingBillOut>().Where(x => x.partner_id == partner_id)
-                .Select(x => { var r = new QueryServiceBillOutQuery(); Objects.Assign<QueryServiceBillOutQuery>(x, r); return r; })
-                .ToArray();
         }
 
         /// <summary>
@@ -238,7 +224,7 @@ namespace WmsServer
             r.loading_lcl1_count = on.Where(x => x.pack_type_id == 3).Sum(x => x.box_count);
             r.load_task_ids = string.Join(",", on.Select(x => x.load_task_id).Distinct().ToArray());
             r.status_id = r.load_status_id;
-            r.IsWaiting = _store.All<WaitingBillOut>().Any(x => x.partner_u_code == o.partner_u_code);
+            r.IsWaiting = _store.All<OutBill>().Any(x => x.partner_u_code == o.partner_u_code);
             return Specified(r);
         }
 

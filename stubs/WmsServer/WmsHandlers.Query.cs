@@ -14,6 +14,7 @@ namespace WmsServer
     public class OutBill : QueryServiceBillOutQuery
     {
         public string partner_id { get; set; }
+        public string partner_u_code { get; set; }
     }
 
     /// <summary>

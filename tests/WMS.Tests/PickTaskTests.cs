@@ -248,7 +248,7 @@ namespace WMS.Tests
                     {
                         user.OnShown = u =>
                         {
-                            u.Controls.Find("tbCode", true)[0].Text = "zhang";
+                            u.Controls.Find("tbUser", true)[0].Text = "zhang";
                             u.Controls.Find("tbPass", true)[0].Text = "zs2024";
                         };
                         vm.CmdPost.Execute();

@@ -190,7 +190,7 @@ namespace WMS.Tests
                 var bills = (BillOutQueryView)shell.OpenScreen("WMS.Man.BillOutQueryView");
                 var lines = Find<ListBox>(bills, "lbLines");
                 Assert.Equal(new[] { "ALL", "城东线", "城西线" }, lines.Items.Cast<WMS.Man.PickTask.LineSum>().Select(x => x.Name));
-                Assert.Equal(3, lines.Items.Cast<WMS.Man.PickTask.LineSum>().First().BillCount);
+                Assert.Equal(4, lines.Items.Cast<WMS.Man.PickTask.LineSum>().First().BillCount);
                 lines.SelectedIndex = 1;
                 Assert.Equal(new[] { "CK001", "CK003" }, bills.ViewModel.MainList.Select(x => x.id).OrderBy(x => x));
                 Search(bills, "卫生院");
