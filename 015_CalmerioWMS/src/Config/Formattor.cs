@@ -67,7 +67,14 @@ namespace Calmerio.WMS.Config
         JD=0x4,
         CN_TOP=0x5,
         JD_WJ =0x6,
-        VIP = 0x7
+        VIP = 0x7,
+        /// <summary>
+        /// The names that WBService (019 Review/WB) gives the JD helper's gateway (百世回单, which
+        /// prints packs split by waybill product with their sender) and the VOP one (京东VIP, split
+        /// by store and note template): the same ids, so the same providers.
+        /// </summary>
+        BaiShi1 = JD,
+        JD_VIP = VIP
     }
 
     /// <summary>

@@ -147,7 +147,7 @@ namespace Smart.Data.WMS {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/WMS.Service.Pick.HotPlan.Model")]
-    public partial class PickHotPlan : Calmerio.Model.NotifiableObject, Calmerio.Model.IDataSpecified {
+    public partial class PickHotPlan : Calmerio.Model.NotifiableObject, Calmerio.Model.IDataSpecified, Calmerio.Model.IOrderStatus {
         
         private string configField;
         
@@ -587,6 +587,10 @@ namespace Smart.Data.WMS {
         
         private string statusField;
         
+        private int status_idField;
+        
+        private bool status_idFieldSpecified;
+        
         public PTask() {
             Calmerio.Model.IDataSpecifiedHelper.InitSpecified(this);
         }
@@ -779,6 +783,27 @@ namespace Smart.Data.WMS {
             }
             set {
                 this.statusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int status_id {
+            get {
+                return this.status_idField;
+            }
+            set {
+                this.status_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool status_idSpecified {
+            get {
+                return this.status_idFieldSpecified;
+            }
+            set {
+                this.status_idFieldSpecified = value;
             }
         }
         

@@ -1,10 +1,8 @@
 using BaseViews;
-using BaseWinForm;
 using Smart.Data.WMS;
 using BaseViewModel;
 using System;
 using System.Windows.Forms;
-using Transfer;
 using WMS.Man.Pick.HotPlan.Main;
 
 

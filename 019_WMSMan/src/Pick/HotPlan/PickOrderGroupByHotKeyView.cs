@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Smart.Data.WMS;
-using Calmerio.Win.DataGridViewGeneric;
 using BaseViews;
 using Smart.Data.ViewModel;
 

@@ -9,6 +9,7 @@ using WMS.Man.Pick.HotPlan.PTaskCreate;
 using WMS.Man.Pick.HotPlan.Main;
 using Calmerio.Model;
 using BaseViewModel;
+using Calmerio.Win.BaseVM.Command;
 
 namespace WMS.Man.Pick.HotPlan
 {

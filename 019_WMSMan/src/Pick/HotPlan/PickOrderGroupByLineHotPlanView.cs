@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Smart.Data.WMS;
-using Calmerio.Win.DataGridViewGeneric;
 using BaseViews;
 
 namespace WMS.Man.Pick.HotPlan

@@ -3,7 +3,6 @@ using BaseViews;
 using Smart.Data.WMS;
 using Calmerio.Helper;
 
-using WMS.Inv.Interface;
 
 using WMS.Man.Review.WB;
 using WindowsFormsToolkit;

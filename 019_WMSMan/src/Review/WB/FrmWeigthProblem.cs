@@ -1,12 +1,9 @@
-using Calmerio.Messaging;
-using Calmerio.WMS.Interface;
 using Smart.Data;
 using Smart.Data.WMS;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WindowsFormsToolkit.VModel;
 
 namespace WMS.Man.Review.WB
 {
