@@ -13,6 +13,9 @@ namespace WMS.Man.Pick.HotPlan
         {
             // bsQuery follows this source's Query, so the text box rebinds.
             this.bsVM.DataSource = ds;
+            // Mono's BindingSource takes no DataMember of another BindingSource: bsQuery binds the Query itself.
+            this.bsQuery.DataMember = string.Empty;
+            this.bsQuery.DataSource = ((PickOrderGroupByHotKeyVM)ds).Query;
         }
     }
 }

@@ -17,27 +17,13 @@ namespace WMS.Man.Pick.HotPlan
 
         private void InitializeComponent()
         {
-            this.components = new System.ComponentModel.Container();
-            this.bsVM = new System.Windows.Forms.BindingSource(this.components);
-            this.bsQuery = new System.Windows.Forms.BindingSource(this.components);
             this.lblOwner = new System.Windows.Forms.Label();
             this.cbOwner = new System.Windows.Forms.ComboBox();
             this.lblType = new System.Windows.Forms.Label();
             this.cbType = new System.Windows.Forms.ComboBox();
             this.lblStatus = new System.Windows.Forms.Label();
             this.cbStatus = new System.Windows.Forms.ComboBox();
-            ((System.ComponentModel.ISupportInitialize)(this.bsVM)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsQuery)).BeginInit();
             this.SuspendLayout();
-            // 
-            // bsVM
-            // 
-            this.bsVM.DataSource = typeof(WMS.Man.Pick.HotPlan.MainVM);
-            // 
-            // bsQuery
-            // 
-            this.bsQuery.DataMember = "Query";
-            this.bsQuery.DataSource = this.bsVM;
             // 
             // lblOwner
             // 
@@ -48,7 +34,6 @@ namespace WMS.Man.Pick.HotPlan
             // 
             // cbOwner
             // 
-            this.cbOwner.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsQuery, "oid", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbOwner.DisplayMember = "value";
             this.cbOwner.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbOwner.Location = new System.Drawing.Point(44, 5);
@@ -66,7 +51,6 @@ namespace WMS.Man.Pick.HotPlan
             // 
             // cbType
             // 
-            this.cbType.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsQuery, "order_type_id", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbType.DisplayMember = "value";
             this.cbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbType.Location = new System.Drawing.Point(212, 5);
@@ -84,7 +68,6 @@ namespace WMS.Man.Pick.HotPlan
             // 
             // cbStatus
             // 
-            this.cbStatus.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsQuery, "status_id", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbStatus.DisplayMember = "value";
             this.cbStatus.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbStatus.Location = new System.Drawing.Point(360, 5);
@@ -105,16 +88,12 @@ namespace WMS.Man.Pick.HotPlan
             this.Controls.Add(this.cbStatus);
             this.Name = "Query";
             this.Size = new System.Drawing.Size(600, 32);
-            ((System.ComponentModel.ISupportInitialize)(this.bsVM)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsQuery)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
 
         #endregion
 
-        private System.Windows.Forms.BindingSource bsVM;
-        private System.Windows.Forms.BindingSource bsQuery;
         private System.Windows.Forms.Label lblOwner;
         public System.Windows.Forms.ComboBox cbOwner;
         private System.Windows.Forms.Label lblType;

@@ -20,8 +20,9 @@ namespace WMS.Man.Pick.HotPlan
             cbOwner.DataSource = AppContext.Instans.Codes.GetCodes(CodeTypeNames.owner).ToList();
             cbType.DataSource = vm.CodeVM.OrderType;
             cbStatus.DataSource = AppContext.Instans.Codes.GetCodes(CodeTypeNames.bill_status).ToList();
-            // bsQuery follows vm.Query, so the boxes show and set its filters.
-            bsVM.DataSource = vm;
+            cbOwner.DataBindings.Add("SelectedValue", vm.Query, "oid", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbType.DataBindings.Add("SelectedValue", vm.Query, "order_type_id", true, DataSourceUpdateMode.OnPropertyChanged);
+            cbStatus.DataBindings.Add("SelectedValue", vm.Query, "status_id", true, DataSourceUpdateMode.OnPropertyChanged);
         }
     }
 }
