@@ -70,8 +70,20 @@ namespace WMS.Tests
         {
             var form = (Form)shell.OpenScreen("WMS.Man.Pick.HotPlan.PickHotPlanView");
             var view = form.Controls.OfType<PickHotPlanView>().Single();
+            OnScreen(view);
             Command(VM(view), "刷新").Execute();
             return view;
+        }
+
+        /// <summary>
+        /// Gives the screen's controls their windows, as showing the main window (which the tests do
+        /// not) does: bound boxes then pass their values on and the print helper's answers are
+        /// handed to the screen's thread.
+        /// </summary>
+        private static void OnScreen(Control c)
+        {
+            Assert.NotEqual(IntPtr.Zero, c.Handle);
+            foreach (Control child in c.Controls) OnScreen(child);
         }
 
         private static MainVM VM(PickHotPlanView view)
@@ -121,8 +133,6 @@ namespace WMS.Tests
                 var view = Open(shell);
                 Assert.Equal(new[] { 1, 2 }, VM(view).Items.Select(x => x.id).OrderBy(x => x).ToArray());
                 var query = Private<Query>(view, "_Query");
-                // The boxes' bindings work once they are on screen (the tests do not show the main window).
-                Assert.True(query.cbOwner.Handle != IntPtr.Zero && query.cbStatus.Handle != IntPtr.Zero);
                 query.cbStatus.SelectedValue = 0;
                 Command(VM(view), "刷新").Execute();
                 Assert.Equal("感冒灵颗粒*1", VM(view).Items.Single().full_name);
@@ -143,7 +153,7 @@ namespace WMS.Tests
                     d.OnShown = f =>
                     {
                         var input = (WMS.Man.Pick.HotPlan.Manual.InputView)f;
-                        input.cbOwner.SelectedValue = 3;
+                        input.cbOwner.SelectedValue = 13;
                         input.cbType.SelectedValue = 1;
                         input.tbName.Text = "布洛芬缓释胶囊*2";
                         input.nudPackCount.Value = 2;
@@ -153,7 +163,7 @@ namespace WMS.Tests
                     Command(vm, "添加").Execute();
                 }
                 var plan = Stored<PickHotPlan>(x => x.full_name == "布洛芬缓释胶囊*2");
-                Assert.Equal(new object[] { 3, "优选电商", 1, "B2C订单", 2, 0, "编辑" }, new object[] { plan.oid, plan.oname, plan.order_type_id, plan.order_type, plan.pack_count, plan.status_id, plan.status });
+                Assert.Equal(new object[] { 13, "优选电商", 1, "B2C订单", 2, 0, "编辑" }, new object[] { plan.oid, plan.oname, plan.order_type_id, plan.order_type, plan.pack_count, plan.status_id, plan.status });
                 Assert.Equal("A2001", plan.Param.items.Single().inv_code);
                 Assert.Contains(vm.Items, x => x.id == plan.id);
             }
@@ -261,7 +271,7 @@ namespace WMS.Tests
                 // The orders of the item are on the new plan, so it leaves the list; A3001 has one order only.
                 Assert.Empty(rows);
                 var plan = Stored<PickHotPlan>(x => x.full_name == "布洛芬缓释胶囊*1");
-                Assert.Equal(new object[] { 3, 0, "A2001", 1 }, new object[] { plan.oid, plan.status_id, plan.Param.items.Single().inv_code, plan.Param.items.Single().qty });
+                Assert.Equal(new object[] { 13, 0, "A2001", 1 }, new object[] { plan.oid, plan.status_id, plan.Param.items.Single().inv_code, plan.Param.items.Single().qty });
                 Assert.Equal(3, _standIn.Server.Store.All<HotOrder>().Count(x => x.hot_plan_id == plan.id));
             }
         }
