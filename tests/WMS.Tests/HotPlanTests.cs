@@ -5,10 +5,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Smart.Data.WMS;
-using WMS.Man;
 using WMS.Man.Pick.HotPlan;
 using WMS.Man.Pick.HotPlan.PTaskCreate;
-using WMS.Man.Review.WB;
 using WmsServer;
 using Xunit;
 using AppContext = Smart.Data.WMS.AppContext;
@@ -88,12 +86,12 @@ namespace WMS.Tests
 
         private static MainVM VM(PickHotPlanView view)
         {
-            return (MainVM)typeof(PickHotPlanView).GetField("_VM", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+            return Private<MainVM>(view, "_VM");
         }
 
         private static HotItemsView Items(PickHotPlanView view)
         {
-            return (HotItemsView)typeof(PickHotPlanView).GetField("_HotItemsView", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+            return Private<HotItemsView>(view, "_HotItemsView");
         }
 
         private static ICommand Command(BaseViewModel.BaseVM vm, string text)
