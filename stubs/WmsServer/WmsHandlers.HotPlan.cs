@@ -181,11 +181,6 @@ namespace WmsServer
             return _store.Query<HotOrder>(p).Select(x => { var r = new RTask(); Objects.Assign<RTask>(x, r); return r; }).ToArray();
         }
 
-        public ReviewMatLoad[] GetReviewMatLoad(ReviewMatLoadQuery p)
-        {
-            return _store.Query<ReviewMatLoad>(p).ToArray();
-        }
-
         /// <summary>
         /// Reviews the picked wave: its orders are reviewed (已复核), those in error do not ship
         /// (不发货); answers the wave as it now is.

@@ -41,7 +41,7 @@ namespace WMS.Tests
         private void Keep<T>() where T : class, new()
         {
             var list = _standIn.Server.Store.All<T>();
-            var copy = list.Select(x => x.CreateFrom()).ToList();
+            var copy = list.Select(x => (T)Calmerio.Helper.Compress.objXmlDeserialize(Calmerio.Helper.Compress.ObjectToBytes(x), x.GetType())).ToList();
             _restore.Add(() => { list.Clear(); list.AddRange(copy); });
         }
 

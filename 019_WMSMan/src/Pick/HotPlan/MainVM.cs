@@ -245,7 +245,7 @@ namespace WMS.Man.Pick.HotPlan
                 // them. This needs a plan to be selected.
                 item.HotItems = CurrentItem.Param.items;
             }
-            Report report = new Report();
+            FastReport.Report report = new FastReport.Report();
             try
             {
                 var dt = items.ToList();
@@ -275,7 +275,7 @@ namespace WMS.Man.Pick.HotPlan
         private void PrintSum(IEnumerable<B2COrder> items)
         {
             // Summary report: one row for the plan plus its orders.
-            Report report = new Report();
+            FastReport.Report report = new FastReport.Report();
             try
             {
                 var dt = new List<PrintSum>() { new PrintSum() { Plan = CurrentItem, Orders = items } };
