@@ -296,6 +296,7 @@ namespace WMS.Tests
             File.Delete(pack);
             File.Delete(log);
             string asked = null;
+            _standIn.Server.Store.All<WmsServer.AppUpdate>().Add(new WmsServer.AppUpdate { app = "WMS.Man", id = "WMS.Man", name = "WMS.Man.2.1.zip", ver = "2.1.0", note = "修正装车打印", date = "2026-12-01", is_self_extract = true, content = "PK update pack 2.1.0" });
             var u = new Sys.Update.UpdateBLL(s => { asked = s; return true; });
             Assert.Equal("2.0.0", u.GetCurrent().ver);
             u.Execute("WMS.Man");
