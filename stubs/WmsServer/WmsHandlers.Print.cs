@@ -31,9 +31,11 @@ namespace WmsServer
 
         /// <summary>
         /// The images of the review (or pack); those whose file name holds ignor_key are left out.
+        /// A query naming a batch (inv_id) gets the batch's images (WmsHandlers.GSP).
         /// </summary>
         public CheckPicFile[] GetCheckPicFileItems(CheckPicFileQuery p)
         {
+            if (p.inv_id != 0) return GetBatCheckPicFiles(p);
             return _store.All<ReviewPicFile>()
                 .Where(x => string.IsNullOrEmpty(p.review_id) ? x.pack_id == p.pack_id : x.review_id == p.review_id)
                 .Where(x => string.IsNullOrEmpty(p.ignor_key) || (x.file_name ?? string.Empty).IndexOf(p.ignor_key) < 0)

@@ -1,4 +1,3 @@
-using BaseViewModel.Query;
 using BaseViews;
 using Smart.Data.WMS;
 namespace WMS.Man.MiniScanner

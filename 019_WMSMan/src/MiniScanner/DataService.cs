@@ -1,4 +1,3 @@
-using Calmerio.Win2;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Calmerio.Win2.WF;
 
 namespace WMS.Man.MiniScanner
 {

@@ -8,7 +8,7 @@ namespace WMS.Man.Res {
     // (以 /str 作为命令选项)，或重新生成 VS 项目。
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    internal class Message {
+    public class Message {
         /// <summary>
         /// Created on first read of ResourceManager and then reused for every lookup in this class.
         /// </summary>

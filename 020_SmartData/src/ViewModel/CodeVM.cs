@@ -1,3 +1,7 @@
+using System.Collections.Generic;
+using System.Linq;
+using Smart.Data.WMS;
+
 namespace Smart.Data.ViewModel
 {
     /// <summary>
@@ -6,5 +10,19 @@ namespace Smart.Data.ViewModel
     /// </summary>
     public class CodeVM
     {
+        private List<Code> _owners;
+
+        /// <summary>
+        /// The owners, after 所有 (-100), for an owner filter; loaded on first read.
+        /// </summary>
+        public List<Code> Owners
+        {
+            get
+            {
+                if (_owners == null)
+                    _owners = AppContext.Instans.Codes.GetCodes(CodeTypeNames.owner).ToList();
+                return _owners;
+            }
+        }
     }
 }

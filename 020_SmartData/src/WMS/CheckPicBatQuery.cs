@@ -30,6 +30,7 @@ namespace Smart.Data.WMS
 
         public CheckPicBatQuery()
         {
+            IDataSpecifiedHelper.InitSpecified(this);
             IQueryDateHelper.Init(this);
             oid = -100;
         }

@@ -945,25 +945,12 @@ namespace Smart.Data.WMS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/WMS.GSP.CheckPic.Model")]
     public partial class CheckPicBat : InvBaseModel, Calmerio.Model.IDataSpecified {
         
-        private string bat_codeField;
-        
         private int pic_countField;
         
         private bool pic_countFieldSpecified;
         
         public CheckPicBat() {
             Calmerio.Model.IDataSpecifiedHelper.InitSpecified(this);
-        }
-        
-        /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public string bat_code {
-            get {
-                return this.bat_codeField;
-            }
-            set {
-                this.bat_codeField = value;
-            }
         }
         
         /// <remarks/>
@@ -989,8 +976,8 @@ namespace Smart.Data.WMS {
     }
     
     /// <summary>
-    /// The inspection report images of a review (review_id) or pack (pack_id), leaving out files
-    /// whose name holds ignor_key.
+    /// The inspection report images of a review (review_id), a pack (pack_id) or a batch (inv_id
+    /// and bat_code), leaving out files whose name holds ignor_key.
     /// </summary>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
     [System.SerializableAttribute()]
@@ -999,11 +986,28 @@ namespace Smart.Data.WMS {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/WMS.GSP.CheckPic.Model")]
     public partial class CheckPicFileQuery {
         
+        private string bat_codeField;
+        
         private string ignor_keyField;
+        
+        private int inv_idField;
+        
+        private bool inv_idFieldSpecified;
         
         private string pack_idField;
         
         private string review_idField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string bat_code {
+            get {
+                return this.bat_codeField;
+            }
+            set {
+                this.bat_codeField = value;
+            }
+        }
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
@@ -1013,6 +1017,27 @@ namespace Smart.Data.WMS {
             }
             set {
                 this.ignor_keyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public int inv_id {
+            get {
+                return this.inv_idField;
+            }
+            set {
+                this.inv_idField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool inv_idSpecified {
+            get {
+                return this.inv_idFieldSpecified;
+            }
+            set {
+                this.inv_idFieldSpecified = value;
             }
         }
         

@@ -299,6 +299,24 @@ namespace Smart.Data.WMS {
         }
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/GetMaintainItems", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
+        public MaintainItem[] GetMaintainItems([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] MaintainItemQuery p) {
+            object[] results = this.Invoke("GetMaintainItems", new object[] {
+                        p});
+            return ((MaintainItem[])(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/SaveCheckPicFile", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public CheckPicFileSave SaveCheckPicFile([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] CheckPicFileSave p) {
+            object[] results = this.Invoke("SaveCheckPicFile", new object[] {
+                        p});
+            return ((CheckPicFileSave)(results[0]));
+        }
+        
+        /// <remarks/>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IService/GetPickOrders", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)]
         public PickOrder[] GetPickOrders([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] PickOrderQuery p) {

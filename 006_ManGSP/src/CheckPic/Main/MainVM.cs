@@ -5,7 +5,6 @@ using BaseViewModel;
 using Calmerio.Tools.ViewModel.Commands;
 using Calmerio.Win.BaseVM;
 using Calmerio.Win.BaseVM.Command;
-using Calmerio.Win.ListView;
 using Smart.Data.ViewModel;
 using Smart.Data.WMS;
 

@@ -5,7 +5,6 @@ using BaseViewModel;
 using Calmerio.Model;
 using Calmerio.Tools.ViewModel;
 using Calmerio.Win;
-using Calmerio.Win.ListView;
 using Smart.Data.ViewModel;
 using Smart.Data.WMS;
 

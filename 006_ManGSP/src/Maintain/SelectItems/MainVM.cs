@@ -1,7 +1,6 @@
 using BaseViewModel;
 using Calmerio.Win;
 using Calmerio.Win.BaseVM.Command;
-using Smart.Data.PageTools;
 using Smart.Data.WMS;
 using System;
 using System.Collections.Generic;

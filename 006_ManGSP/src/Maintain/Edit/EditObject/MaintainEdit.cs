@@ -2,6 +2,7 @@ using System.ComponentModel.DataAnnotations;
 using BaseViewModel;
 using Calmerio.Model;
 using Smart.Data.WMS;
+using WMS.Man.Res;
 
 namespace Man.GSP.Maintain.Edit.EditObject
 {
