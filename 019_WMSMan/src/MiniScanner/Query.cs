@@ -13,6 +13,8 @@ namespace WMS.Man.MiniScanner
         {
             // Replaces bsVM's design-time type, so bsQuery then binds the Query member of ds.
             bsVM.DataSource = ds;
+            // Mono's BindingSource takes no DataMember of another BindingSource: bsQuery binds the Query itself.
+            bsQuery.DataSource = ((DataBrowseViewModel)ds).Query;
         }
     }
 }

@@ -37,6 +37,10 @@ namespace Man.GSP.CheckPic.Main
             // At design time bsVM is bound only to the MainVM type. This gives it the live
             // instance that every chained source reads.
             bsVM.DataSource = ds;
+            // Mono's BindingSource takes no DataMember of another BindingSource: the sources bind the objects themselves.
+            bsQuery.DataSource = ds.Query;
+            bsCode.DataSource = ds.CodeVM;
+            ownersBindingSource.DataSource = ds.CodeVM.Owners;
         }
 
         public BindingSource ItemsSource { get { return bsItems; } }

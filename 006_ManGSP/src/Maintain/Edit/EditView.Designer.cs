@@ -16,7 +16,6 @@ namespace Man.GSP.Maintain.Edit
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.bsCode = new System.Windows.Forms.BindingSource(this.components);
             this.bsEdit = new System.Windows.Forms.BindingSource(this.components);
             this.bsMtd = new System.Windows.Forms.BindingSource(this.components);
             this.bsQcResult = new System.Windows.Forms.BindingSource(this.components);
@@ -36,7 +35,6 @@ namespace Man.GSP.Maintain.Edit
             this.txtNote = new System.Windows.Forms.TextBox();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsMtd)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsQcResult)).BeginInit();
@@ -44,28 +42,21 @@ namespace Man.GSP.Maintain.Edit
             this.tlpEdit.SuspendLayout();
             this.SuspendLayout();
             // 
-            // bsCode
-            // 
-            this.bsCode.DataSource = typeof(Man.GSP.Maintain.Edit.CodeVM);
-            // 
             // bsEdit
             // 
             this.bsEdit.DataSource = typeof(Man.GSP.Maintain.Edit.EditObject.MaintainEdit);
             // 
             // bsMtd
             // 
-            this.bsMtd.DataMember = "Mtd";
-            this.bsMtd.DataSource = this.bsCode;
+            this.bsMtd.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // bsQcResult
             // 
-            this.bsQcResult.DataMember = "QcResult";
-            this.bsQcResult.DataSource = this.bsCode;
+            this.bsQcResult.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // bsDeal
             // 
-            this.bsDeal.DataMember = "Deal";
-            this.bsDeal.DataSource = this.bsCode;
+            this.bsDeal.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // tlpEdit
             // 
@@ -224,7 +215,6 @@ namespace Man.GSP.Maintain.Edit
             this.Name = "EditView";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "养护";
-            ((System.ComponentModel.ISupportInitialize)(this.bsCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsMtd)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsQcResult)).EndInit();
@@ -234,7 +224,6 @@ namespace Man.GSP.Maintain.Edit
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.BindingSource bsCode;
         private System.Windows.Forms.BindingSource bsEdit;
         private System.Windows.Forms.BindingSource bsMtd;
         private System.Windows.Forms.BindingSource bsQcResult;

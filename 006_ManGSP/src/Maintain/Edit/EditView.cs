@@ -16,8 +16,12 @@ namespace Man.GSP.Maintain.Edit
         {
             InitializeComponent();
             _vm = vm;
-            bsCode.DataSource = vm.CodeVM;
+            bsMtd.DataSource = vm.CodeVM.Mtd;
+            bsQcResult.DataSource = vm.CodeVM.QcResult;
+            bsDeal.DataSource = vm.CodeVM.Deal;
             bsEdit.DataSource = vm.EditItem;
+            // No choice is null in the record, not DBNull.
+            foreach (var c in new Control[] { cbMtd, cbQcResult, cbDeal }) c.DataBindings[0].DataSourceNullValue = null;
         }
 
         private void btnOK_Click(object sender, EventArgs e)

@@ -16,8 +16,6 @@ namespace Man.GSP.Maintain.SelectItems
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.bsVM = new System.Windows.Forms.BindingSource(this.components);
-            this.bsCode = new System.Windows.Forms.BindingSource(this.components);
             this.bsQuery = new System.Windows.Forms.BindingSource(this.components);
             this.bsOwners = new System.Windows.Forms.BindingSource(this.components);
             this.bsMaintainType = new System.Windows.Forms.BindingSource(this.components);
@@ -36,8 +34,6 @@ namespace Man.GSP.Maintain.SelectItems
             this.label6 = new System.Windows.Forms.Label();
             this.txtSeat = new System.Windows.Forms.TextBox();
             this.chkCM = new System.Windows.Forms.CheckBox();
-            ((System.ComponentModel.ISupportInitialize)(this.bsVM)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsQuery)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsOwners)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsMaintainType)).BeginInit();
@@ -45,34 +41,21 @@ namespace Man.GSP.Maintain.SelectItems
             this.tlpQuery.SuspendLayout();
             this.SuspendLayout();
             // 
-            // bsVM
-            // 
-            this.bsVM.DataSource = typeof(Man.GSP.Maintain.SelectItems.MainVM);
-            // 
-            // bsCode
-            // 
-            this.bsCode.DataMember = "CodeVM";
-            this.bsCode.DataSource = this.bsVM;
-            // 
             // bsQuery
             // 
-            this.bsQuery.DataMember = "Query";
-            this.bsQuery.DataSource = this.bsVM;
+            this.bsQuery.DataSource = typeof(Smart.Data.WMS.StockItemQuery);
             // 
             // bsOwners
             // 
-            this.bsOwners.DataMember = "Owners";
-            this.bsOwners.DataSource = this.bsCode;
+            this.bsOwners.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // bsMaintainType
             // 
-            this.bsMaintainType.DataMember = "MaintainType";
-            this.bsMaintainType.DataSource = this.bsCode;
+            this.bsMaintainType.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // bsBlockedType
             // 
-            this.bsBlockedType.DataMember = "BlockedType";
-            this.bsBlockedType.DataSource = this.bsCode;
+            this.bsBlockedType.DataSource = typeof(Smart.Data.WMS.Code);
             // 
             // tlpQuery
             // 
@@ -226,8 +209,6 @@ namespace Man.GSP.Maintain.SelectItems
             this.Controls.Add(this.tlpQuery);
             this.Name = "Query";
             this.Size = new System.Drawing.Size(1022, 30);
-            ((System.ComponentModel.ISupportInitialize)(this.bsVM)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsCode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsQuery)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsOwners)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsMaintainType)).EndInit();
@@ -237,8 +218,6 @@ namespace Man.GSP.Maintain.SelectItems
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.BindingSource bsVM;
-        private System.Windows.Forms.BindingSource bsCode;
         private System.Windows.Forms.BindingSource bsQuery;
         private System.Windows.Forms.BindingSource bsOwners;
         private System.Windows.Forms.BindingSource bsMaintainType;

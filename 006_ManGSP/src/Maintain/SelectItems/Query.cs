@@ -13,10 +13,15 @@ namespace Man.GSP.Maintain.SelectItems
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Replaces the sources' design-time types with the view model's query and code lists.
+        /// </summary>
         public void SetViewModel(MainVM vm)
         {
-            // Replaces bsVM's design-time type, so every chained source reads the live view model.
-            bsVM.DataSource = vm;
+            bsQuery.DataSource = vm.Query;
+            bsOwners.DataSource = vm.CodeVM.Owners;
+            bsMaintainType.DataSource = vm.CodeVM.MaintainType;
+            bsBlockedType.DataSource = vm.CodeVM.BlockedType;
         }
     }
 }
