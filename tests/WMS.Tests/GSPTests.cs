@@ -125,6 +125,9 @@ namespace WMS.Tests
                 var grid = Grid(view, null);
                 Assert.Equal(new[] { "A2601", "B2502", "C2511", "I2603", "V2508" }, Column(grid, "bat_code").OrderBy(x => x));
                 Assert.Equal("1", Column(grid, "pic_count")[Column(grid, "bat_code").IndexOf("A2601")]);
+                var since = DateTime.Now;
+                Click(view, "打印");
+                Assert.Contains("bat_code=V2508", Printed(since, "药检报告维护").Single());
 
                 grid.CurrentCell = grid.Rows[Column(grid, "bat_code").IndexOf("A2601")].Cells["bat_code"];
                 Assert.Equal(new[] { "阿莫西林胶囊-A2601.jpg" }, Column(Grid(view, "dgvFiles"), "file_name"));
@@ -395,6 +398,7 @@ namespace WMS.Tests
             var kept = scans.ToList();
             var messages = new List<string>();
             var service = new SaveService { ReportProgress = m => { lock (messages) messages.Add(m); } };
+            File.Delete("MiniScanner_temp.xml");
             try
             {
                 service.Start();
@@ -406,6 +410,7 @@ namespace WMS.Tests
                     Assert.Equal(new[] { "成功保存到服务器10/10", "成功保存到服务器1/2" }, messages.Where(x => x.StartsWith("成功")));
                 Assert.True(service.Stop());
 
+                using (new Shell())
                 using (var form = new Form())
                 {
                     var view = new DataBrowseView();

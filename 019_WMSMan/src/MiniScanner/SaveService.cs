@@ -52,10 +52,14 @@ namespace WMS.Man.MiniScanner
         public bool Stop()
         {
             if (!IsBusy) return true;
-            _bw.CancelAsync();
-            // Runs right after CancelAsync without waiting for the worker, so a batch still being
-            // sent at that moment is not in Items when the file is written.
-            SaveItemsToDisk();
+            // Written under the queue's lock before the worker is told to stop (its report would
+            // throw once the worker has ended), so a batch still being sent at that moment is not
+            // in Items when the file is written, and nothing is added after it.
+            lock (Items)
+            {
+                SaveItemsToDisk();
+                _bw.CancelAsync();
+            }
             return true;
         }
         long last_time = 0;
