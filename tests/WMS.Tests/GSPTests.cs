@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Smart.Data.WMS;
 using WMS.Man;
@@ -81,16 +82,36 @@ namespace WMS.Tests
         }
 
         /// <summary>
-        /// Picks path in the program's open or save dialog as a user would: types it and presses
-        /// the dialog's button. (Mono's dialog hangs closing over a folder of images whose
-        /// thumbnails it is drawing: tests pick files in folders of their own.)
+        /// Picks path in the open or save dialog that open shows, as a user would: types it and
+        /// presses the dialog's button. (Mono's dialog opens in the current folder and hangs closing
+        /// over images whose thumbnails it is drawing: the file's own folder is made current. It
+        /// opens in the folder last picked, and refuses every name while that folder is missing:
+        /// the files are picked in one folder that stays.)
         /// </summary>
-        private static void PickFile(Form f, string path)
+        private static readonly string PickFolder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "WMS.Tests.files")).FullName;
+
+        private static void PickFile(string path, Action open)
         {
-            var owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+            var cwd = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(path);
+            try
+            {
+                using (var d = new Dialogs(DialogResult.OK))
+                {
+                    d.OnShown = f =>
+                    {
+                        var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                        var owner = f.GetType().GetField("owner", flags).GetValue(f);
+                        ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(owner)).Text = path;
+                        ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(owner)).PerformClick();
+                    };
+                    open();
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = cwd;
+            }
         }
 
         private static string[] Printed(DateTime since, string template)
@@ -147,8 +168,7 @@ namespace WMS.Tests
         [Fact]
         public void An_image_uploaded_to_a_batch_is_saved_on_the_server_and_can_be_deleted()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-            var file = Path.Combine(dir, "当归-C2511.pdf");
+            var file = Path.Combine(PickFolder, "当归-C2511.pdf");
             File.WriteAllBytes(file, new byte[] { 0x25, 0x50, 0x44, 0x46, 1, 2, 3 });
             var files = _standIn.Server.Store.All<CheckPicFile>();
             var before = files.Count;
@@ -163,11 +183,7 @@ namespace WMS.Tests
                     Click(view, "刷新");
                     Assert.Equal(new[] { "C2511" }, Column(Grid(view, null), "bat_code"));
 
-                    using (var d = new Dialogs(DialogResult.OK))
-                    {
-                        d.OnShown = f => PickFile(f, file);
-                        Click(view, "新建 药检报告");
-                    }
+                    PickFile(file, () => Click(view, "新建 药检报告"));
                     var saved = files.Single(x => x.bat_code == "C2511");
                     Assert.Equal(30001, saved.inv_id);
                     Assert.Equal(7, saved.bin.Length);
@@ -185,7 +201,7 @@ namespace WMS.Tests
             finally
             {
                 files.RemoveAll(x => x.bat_code == "C2511");
-                Directory.Delete(dir, true);
+                File.Delete(file);
             }
         }
 
@@ -290,15 +306,10 @@ namespace WMS.Tests
                 Assert.Contains("bat_code=I2603", printed);
                 Assert.DoesNotContain("bat_code=A2601", printed);
 
-                var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
-                var xls = Path.Combine(dir, "养护条目.xls");
+                var xls = Path.Combine(PickFolder, "养护条目.xls");
                 try
                 {
-                    using (var d = new Dialogs(DialogResult.OK))
-                    {
-                        d.OnShown = f => PickFile(f, xls);
-                        Click(view, "导出Excel");
-                    }
+                    PickFile(xls, () => Click(view, "导出Excel"));
                     var lines = File.ReadAllLines(xls, Encoding.Unicode);
                     Assert.Equal(3, lines.Length);
                     Assert.Contains("养护类型", lines[0]);
@@ -306,7 +317,7 @@ namespace WMS.Tests
                 }
                 finally
                 {
-                    Directory.Delete(dir, true);
+                    File.Delete(xls);
                 }
             }
         }
@@ -397,6 +408,8 @@ namespace WMS.Tests
             var scans = _standIn.Server.Store.All<WmsServer.MiniScannerScan>();
             var kept = scans.ToList();
             var messages = new List<string>();
+            // The service reports through the context of the window thread it starts on.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var service = new SaveService { ReportProgress = m => { lock (messages) messages.Add(m); } };
             File.Delete("MiniScanner_temp.xml");
             try
@@ -406,6 +419,7 @@ namespace WMS.Tests
                 for (var i = 0; i < 12; i++)
                     service.AddItem(new ScanCodeItem { code = "69000000000" + (i % 11), user = 3, station = 1, number = (uint)i, created_at = at.AddSeconds(i) });
                 Assert.True(Shell.Wait(() => scans.Count == kept.Count + 12));
+                Shell.Wait(() => { lock (messages) return messages.Count(x => x.StartsWith("成功")) == 2; });
                 lock (messages)
                     Assert.Equal(new[] { "成功保存到服务器10/10", "成功保存到服务器1/2" }, messages.Where(x => x.StartsWith("成功")));
                 Assert.True(service.Stop());
@@ -431,6 +445,7 @@ namespace WMS.Tests
             finally
             {
                 service.Stop();
+                Shell.Wait(() => !service.IsBusy);
                 scans.RemoveAll(x => !kept.Contains(x));
             }
         }
@@ -441,6 +456,7 @@ namespace WMS.Tests
             var scans = _standIn.Server.Store.All<WmsServer.MiniScannerScan>();
             var kept = scans.ToList();
             var messages = new List<string>();
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             File.Delete("MiniScanner_temp.xml");
             try
             {
