@@ -217,6 +217,30 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void A_cancelled_edit_leaves_the_plan_as_stored()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell);
+                var vm = VM(view);
+                Select<PickHotPlan>(view, x => x.id == 1);
+                using (var d = new Dialogs(DialogResult.Cancel))
+                {
+                    d.OnShown = f =>
+                    {
+                        Private<DataGridView>(f, "dgvItems").Rows[0].Cells["colQty"].Value = 9;
+                        Private<Button>(f, "btnCancel").PerformClick();
+                    };
+                    Command(vm, "编辑").Execute();
+                }
+                using (new Dialogs(DialogResult.Yes))
+                    Command(vm, "结束").Execute();
+                Assert.Equal(2, Stored<PickHotPlan>(x => x.id == 1).status_id);
+                Assert.Equal(2, Stored<PickHotPlan>(x => x.id == 1).Param.items.Single().qty);
+            }
+        }
+
+        [Fact]
         public void A_plan_is_executed_then_closed_once_confirmed()
         {
             using (var shell = new Shell())
@@ -352,6 +376,23 @@ namespace WMS.Tests
                     Command(Private<PickOrderGroupByLineHotPlanVM>(items.LinesView, "ViewModel"), "移除").Execute();
                 Assert.True(Stored<HotOrder>(x => x.id == "HO1305").is_normal);
                 Assert.Equal(new[] { "城西线" }, Lines(items).Select(x => x.line_name).ToArray());
+            }
+        }
+
+        [Fact]
+        public void A_second_wave_becomes_current_without_a_list_reset()
+        {
+            _standIn.Server.Store.All<PTask>().Add(new PTask { id = "PT1302", hot_plan_id = 1, line_name = "城东线", status_id = 1, status = "拣货中" });
+            using (var shell = new Shell())
+            {
+                var view = Open(shell);
+                Select<PickHotPlan>(view, x => x.id == 1);
+                var tasks = Items(view).PTasksView;
+                var resets = 0;
+                tasks.ViewModel.Items.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) resets++; };
+                tasks.MainGrid.CurrentCell = tasks.MainGrid.Rows[1].Cells[0];
+                Assert.Equal("PT1302", tasks.ViewModel.CurrentItem.id);
+                Assert.Equal(0, resets);
             }
         }
 

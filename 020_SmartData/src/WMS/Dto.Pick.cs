@@ -423,7 +423,8 @@ namespace Smart.Data.WMS {
         private Calmerio.WMS.PickHotPlanParam _param;
         
         /// <summary>
-        /// The plan's composition, read from config the first time.
+        /// The plan's composition, read from config the first time; a set stores a copy, so plans
+        /// copied with Objects.Assign2 do not share their items.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public Calmerio.WMS.PickHotPlanParam Param {
@@ -433,7 +434,7 @@ namespace Smart.Data.WMS {
                         : Calmerio.Helper.Compress.StrToObject<Calmerio.WMS.PickHotPlanParam>(config);
                 return _param;
             }
-            set { _param = value; }
+            set { _param = value == null ? null : Calmerio.Helper.Compress.StrToObject<Calmerio.WMS.PickHotPlanParam>(Calmerio.Helper.Compress.ObjectToStr(value)); }
         }
         
         /// <summary>
@@ -808,10 +809,11 @@ namespace Smart.Data.WMS {
         }
         
         /// <summary>
-        /// Tells bound controls that every value may have changed.
+        /// Tells bound controls, property by property, that every value may have changed: an empty
+        /// name would make a BindingList reset, and a grid rebuild its rows amid a row change.
         /// </summary>
         public void NotifyChanged() {
-            OnPropertyChanged(string.Empty);
+            foreach (var p in GetType().GetProperties()) OnPropertyChanged(p.Name);
         }
     }
     
