@@ -263,7 +263,7 @@ namespace WMS.Man {
             // 
             // tbBill
             // 
-            this.tbBill.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsParam, "bill_code", true));
+            this.tbBill.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsParam, "bill_code", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tbBill.Location = new System.Drawing.Point(303, 10);
             this.tbBill.Margin = new System.Windows.Forms.Padding(4);
             this.tbBill.Name = "tbBill";

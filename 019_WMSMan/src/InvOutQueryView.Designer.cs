@@ -115,7 +115,7 @@ namespace WMS.Man
             // 
             // tbBill
             // 
-            this.tbBill.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsParam, "bill_code", true));
+            this.tbBill.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bsParam, "bill_code", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tbBill.Location = new System.Drawing.Point(264, 7);
             this.tbBill.Name = "tbBill";
             this.tbBill.Size = new System.Drawing.Size(160, 25);
@@ -216,6 +216,7 @@ namespace WMS.Man
             this.inv_desc.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.inv_desc.DataPropertyName = "inv_desc";
             this.inv_desc.HeaderText = "商品描述";
+            this.inv_desc.MinimumWidth = 250;
             this.inv_desc.Name = "inv_desc";
             this.inv_desc.ReadOnly = true;
             // 

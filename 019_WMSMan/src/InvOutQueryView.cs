@@ -62,6 +62,8 @@ namespace WMS.Man
         public void CallByParam(string typeName, string functionName, Dictionary<string, object> param, Form caller)
         {
             ViewModel.Refresh(param);
+            // The caller's bill id, which no filter shows, serves this query only.
+            ViewModel._queryParam.bill_id = null;
             _caller = caller;
         }
     }

@@ -70,6 +70,16 @@ namespace WMS.Tests
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view.ClientView, new object[] { new KeyEventArgs(key) });
         }
 
+        /// <summary>
+        /// Types the text into the screen's box and presses the key there.
+        /// </summary>
+        private static void Type(IBaseFormView view, string box, string text, Keys key)
+        {
+            var control = Find<TextBox>(view, box);
+            control.Text = text;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+        }
+
         private static IBaseFormView SelectedScreen(Shell shell)
         {
             return shell.Main.Controls.OfType<TabControl>().Single().SelectedTab.Tag as IBaseFormView;
@@ -98,6 +108,20 @@ namespace WMS.Tests
                 Assert.Equal(2, OpenPutaway(shell, "", new DateTime(2025, 11, 3)).ViewModel.MainList.Count);
                 var diff = OpenPutaway(shell, "", new DateTime(2025, 11, 3), true).ViewModel.MainList.Single();
                 Assert.Equal(8m, diff.wait_qty);
+            }
+        }
+
+        [Fact]
+        public void A_bill_typed_into_the_bill_box_reaches_the_query_on_Enter()
+        {
+            using (var shell = Open())
+            {
+                var putaway = OpenPutaway(shell, "", DateTime.Today);
+                Type(putaway, "tbBill", "PI20251102", Keys.Enter);
+                Assert.Equal(new[] { "RK002" }, putaway.ViewModel.MainList.Select(x => x.bill_id));
+                var outbound = (InvOutQueryView)shell.OpenScreen("WMS.Man.InvOutQueryView");
+                Type(outbound, "tbBill", "SO20251102", Keys.Enter);
+                Assert.Equal(new[] { "CK002" }, outbound.ViewModel.MainList.Select(x => x.bill_id));
             }
         }
 
@@ -286,6 +310,33 @@ namespace WMS.Tests
                 DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "RK001"));
                 var putaway = (InvInQueryView)SelectedScreen(shell);
                 Assert.Equal(new[] { "RK001", "RK001" }, putaway.ViewModel.MainList.Select(x => x.bill_id));
+            }
+        }
+
+        [Fact]
+        public void A_query_opened_on_a_bill_from_another_screen_keeps_only_the_filters_it_shows()
+        {
+            using (var shell = Open())
+            {
+                var view = OpenErpDiff(shell);
+                var rows = (BindingSource)Find<DataGridView>(view, "dgvMain").DataSource;
+                rows.Position = 1;
+                rows.Position = view.ViewModel.MainList.ToList().FindIndex(x => x.code == "A0001");
+                Assert.True(Shell.Wait(() => view.bsLog.Count == 2));
+                var logs = view.bsLog.List.Cast<ErpQtyDiffLog>().ToList();
+
+                // After the bill's lines, the item and day the user sets find another bill's line.
+                DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "CK001"));
+                var outbound = (InvOutQueryView)SelectedScreen(shell);
+                Enter(Find<DateTimePicker>(outbound, "dateTimePicker1"), x => x.Value = new DateTime(2025, 11, 4));
+                Type(outbound, "tbInvKey", "布洛芬", Keys.Enter);
+                Assert.Equal(new[] { "CK002" }, outbound.ViewModel.MainList.Select(x => x.bill_id));
+                Key(outbound, Keys.Escape);
+                DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "RK001"));
+                var putaway = (InvInQueryView)SelectedScreen(shell);
+                Enter(Find<DateTimePicker>(putaway, "dateTimePicker1"), x => x.Value = new DateTime(2025, 11, 4));
+                Type(putaway, "tbInvKey", "布洛芬", Keys.Enter);
+                Assert.Equal(new[] { "RK002" }, putaway.ViewModel.MainList.Select(x => x.bill_id));
             }
         }
 
