@@ -15,6 +15,9 @@ namespace WmsServer
     {
         private readonly Dictionary<Type, IList> _tables = new Dictionary<Type, IList>();
 
+        /// <summary>The account that signed in last (Sys Login): who does what the client sends.</summary>
+        public Account User { get; set; }
+
         public List<T> All<T>()
         {
             IList t;

@@ -29,6 +29,7 @@ namespace WmsServer
             if (a == null) return null;
             if (checkpass && (a.pass ?? string.Empty) != (pass ?? string.Empty))
                 return new User { id = 0, name = a.name };
+            _store.User = a;
             return new User { id = a.id, name = a.name };
         }
 

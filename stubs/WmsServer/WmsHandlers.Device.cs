@@ -163,6 +163,7 @@ namespace WmsServer
                 t.status_id = pm.status_id;
                 t.status = StatusName(pm.status_id);
                 t.exec_at = DateTime.Now;
+                t.exec_user = UserName;
                 AddTaskLog(t, action, string.Format("状态改为{0}", t.status));
             }
             return r;
@@ -199,6 +200,7 @@ namespace WmsServer
                 status_id = (int)TaskStatus.None,
                 status = StatusName((int)TaskStatus.None),
                 created_at = DateTime.Now,
+                created_user = UserName,
             };
             _store.Save(t);
             AddTaskLog(t, "创建", "手动" + name);
@@ -208,7 +210,7 @@ namespace WmsServer
 
         private void AddTaskLog(WMS.ASRS.Task t, string action, string note)
         {
-            _store.All<TaskLog>().Add(new TaskLog { task_id = t.id, action = action, created_at = DateTime.Now, note = note });
+            _store.All<TaskLog>().Add(new TaskLog { task_id = t.id, action = action, created_at = DateTime.Now, created_user = UserName, note = note });
         }
 
         private string TaskTypeName(int task_type)

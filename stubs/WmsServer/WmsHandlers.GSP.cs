@@ -70,6 +70,7 @@ namespace WmsServer
             if (string.IsNullOrEmpty(f.file_name) || f.bin == null || f.bin.Length == 0) throw new Exception("药检报告文件是空的");
             if (f.inv_id == 0 || string.IsNullOrEmpty(f.bat_code)) throw new Exception("药检报告没有商品批号");
             f.created_at = DateTime.Now;
+            f.created_by_name = UserName;
             p.Obj = Flag(_store.Save(f));
             return p;
         }
@@ -129,6 +130,7 @@ namespace WmsServer
                 r.precaution = m.precaution;
                 r.note = m.note;
                 r.checked_by = m.checked_by;
+                r.checked_by_name = UserName;
                 r.created_at = now;
                 r.maintain_at = m.maintain_at;
                 _store.Save(Flag(r));

@@ -44,8 +44,8 @@ namespace WmsServer
         }
 
         /// <summary>
-        /// Stores the plan (a new one gets its id and creation time) with its owner's, type's and
-        /// status's names; a plan needs an owner.
+        /// Stores the plan (a new one gets its id, creation time and user, an edited one its update
+        /// time and user) with its owner's, type's and status's names; a plan needs an owner.
         /// </summary>
         public PickHotPlanSave SavePickHotPlan(PickHotPlanSave p)
         {
@@ -60,8 +60,8 @@ namespace WmsServer
                 p.Error = "请选择货主";
                 return p;
             }
-            if (p.Action == SaveAction.Add) plan.created_at = DateTime.Now;
-            else plan.updated_at = DateTime.Now;
+            if (p.Action == SaveAction.Add) { plan.created_at = DateTime.Now; plan.created_user = UserName; }
+            else { plan.updated_at = DateTime.Now; plan.updated_user = UserName; }
             p.Obj = _store.Save(Named(plan));
             return p;
         }
@@ -100,7 +100,7 @@ namespace WmsServer
         {
             var orders = FreeOrders(0).Where(x => x.hot_key == p.hot_key).ToList();
             if (orders.Count == 0) throw new Exception("没有可生成计划的订单: " + p.full_name);
-            var plan = new PickHotPlan { full_name = p.full_name, oid = orders[0].oid, order_type_id = orders[0].order_type_id, created_at = DateTime.Now, pack_count = 1 };
+            var plan = new PickHotPlan { full_name = p.full_name, oid = orders[0].oid, order_type_id = orders[0].order_type_id, created_at = DateTime.Now, created_user = UserName, pack_count = 1 };
             plan.Param.name = p.full_name;
             plan.Param.items.AddRange(p.hot_key.Split('+').Select(k => k.Split('*'))
                 .Select(k => new PickHotPlanParamItem { inv_code = k[0], qty = int.Parse(k[1]) }));

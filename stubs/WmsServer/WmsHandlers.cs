@@ -21,6 +21,15 @@ namespace WmsServer
             _store = store;
         }
 
+        /// <summary>
+        /// The name of the account that signed in, for the records' who-did-it names (the client
+        /// sends no user with its calls).
+        /// </summary>
+        private string UserName
+        {
+            get { return _store.User == null ? null : _store.User.name; }
+        }
+
         public void TestCall()
         {
         }

@@ -235,6 +235,19 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void The_ASRS_screen_opens_showing_and_using_the_active_status_of_its_view_model()
+        {
+            using (var shell = new Shell())
+            {
+                var status = Find<ComboBox>(Open(shell, "WMS.Man.ASRS.TaskView"), "cbStatus");
+                var query = (WMS.ASRS.TaskQuery)((BindingSource)status.DataBindings[0].DataSource).Current;
+                Shell.Wait(() => false, 1);
+                Assert.Equal("活动", status.Text);
+                Assert.Equal(-2, query.check_status_id);
+            }
+        }
+
+        [Fact]
         public void The_ASRS_screen_lists_the_tasks_of_the_query_and_the_log_of_the_current_one()
         {
             using (var shell = new Shell())

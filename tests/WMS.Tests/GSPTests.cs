@@ -216,6 +216,23 @@ namespace WMS.Tests
             return view;
         }
 
+        [Fact]
+        public void The_days_box_shows_the_days_of_the_chosen_upkeep_type_that_the_query_uses()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open<UpkeepView>(shell, MaintainView);
+                var days = Find<TextBox>(view, "txtDays");
+                var query = (StockItemQuery)((BindingSource)days.DataBindings[0].DataSource).Current;
+                foreach (var t in new[] { new[] { 2, 90 }, new[] { 3, 10 }, new[] { 1, 30 } })
+                {
+                    Find<ComboBox>(view, "cbMaintainType").SelectedValue = t[0];
+                    Assert.Equal(t[1], query.days);
+                    Assert.Equal(t[1].ToString(), days.Text);
+                }
+            }
+        }
+
         /// <summary>
         /// Ticks the row's check box as a click on it does.
         /// </summary>
@@ -267,6 +284,7 @@ namespace WMS.Tests
                     Assert.Equal("A-02-01", saved.seat_id);
                     Assert.Equal("通风降温", saved.mtd_tx);
                     Assert.Equal("包装完好", saved.problem);
+                    Assert.Equal("管理员", saved.checked_by_name);
                     Assert.NotNull(stock.Single(x => x.bat_code == "I2603").last_maintain_at);
 
                     grid.CurrentCell = grid.Rows[0].Cells["bat_code"];

@@ -315,6 +315,7 @@ namespace WMS.Tests
                     var stored = Store.All<RoutePicker>().Single(x => x.route_id == 3);
                     Assert.Equal(new object[] { 52, "王五", 1 }, new object[] { stored.picked_by, stored.picker, stored.created_by });
                     Assert.Equal(new[] { "王五" }, Names(Grid(view, "gridPicker"), "colPicker"));
+                    Assert.Equal(new[] { "B01" }, Names(Grid(view, "gridPickerRoute"), "colPickerRouteCode"));
 
                     Assert.Contains(Press(Button(view, "tsbAddNew"), "王五").Shown, x => x.Contains("分拣员王五已经存在不允许添加"));
                     Assert.Single(Store.All<RoutePicker>(), x => x.route_id == 3);

@@ -158,10 +158,10 @@ namespace WMS.Man.RoutePickerMan
             // The id returned by the server is stored on the new row before it is listed, so a
             // later delete of this row sends the server-assigned id.
             admin.id = AppContext.Instans.Call(x => x.AddRoutePicker(admin));
+            // Copies the grown list back onto the aisle, for the same reason as after a delete,
+            // before the Add makes the new picker active and so builds its cross-aisle list.
+            routeList.ActiveItem.pickers = pickerList.Concat(new[] { admin }).ToArray(); 
             pickerList.Add(admin);
-            // Copies the grown list back onto the aisle, for the same reason as after a delete;
-            // without it the new picker would not appear in the cross-aisle list.
-            routeList.ActiveItem.pickers = pickerList.ToArray(); 
         }
         public WindowsFormsToolkit.CommandManager.ICommand cmdRefresh
         {

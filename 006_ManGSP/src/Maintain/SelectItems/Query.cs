@@ -19,6 +19,8 @@ namespace Man.GSP.Maintain.SelectItems
         public void SetViewModel(MainVM vm)
         {
             bsQuery.DataSource = vm.Query;
+            // Mono does not read the binding again when 类型 changes the days: the box is refreshed here.
+            vm.Query.PropertyChanged += (s, e) => { if (e.PropertyName == "days") txtDays.DataBindings[0].ReadValue(); };
             bsOwners.DataSource = vm.CodeVM.Owners;
             bsMaintainType.DataSource = vm.CodeVM.MaintainType;
             bsBlockedType.DataSource = vm.CodeVM.BlockedType;
