@@ -150,6 +150,27 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void The_lines_grid_shows_the_current_orders_lines_after_a_wave_switch_from_the_last_order()
+        {
+            using (var shell = new Shell())
+            {
+                var view = OpenStation(shell);
+                var vm = view.ViewModel;
+                vm.MainInput("PT20260101");
+                Find<TabControl>(view, "tbcMain").SelectedTab = (TabPage)Find<Control>(view, "tabReviewTasks");
+                var tasks = Find<DataGridView>(view, "dgvReviewTasks");
+                var lines = Find<DataGridView>(view, "dgvDetails");
+                tasks.CurrentCell = tasks.Rows[1].Cells[0];
+                Assert.Equal(new[] { "20001", "20003" }, Column(lines, "inv_code"));
+
+                vm.MainInput("PT20260102");
+                Assert.Equal("PT20260102", vm.Wave.pick_task_id);
+                Assert.Equal(new[] { "FH20260103" }, Column(tasks, "code"));
+                Assert.Equal(new[] { "20002" }, Column(lines, "inv_code"));
+            }
+        }
+
+        [Fact]
         public void The_stop_box_stops_and_restarts_the_station()
         {
             Store.All<ReviewMatLoad>().Single(x => x.id == 11).is_ready = false;

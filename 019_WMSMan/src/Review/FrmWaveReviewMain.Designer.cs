@@ -584,8 +584,7 @@ namespace WMS.Man.Review
             // 
             // bsDetails
             // 
-            this.bsDetails.DataMember = "details";
-            this.bsDetails.DataSource = this.bsReviewTasks;
+            this.bsDetails.DataSource = typeof(Smart.Data.WMS.ReviewItem);
             // 
             // FrmWaveReviewMain
             // 

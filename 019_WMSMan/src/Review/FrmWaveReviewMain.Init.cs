@@ -18,8 +18,21 @@ namespace WMS.Man.Review
         {
             bsReviewable.DataSource = ViewModel.Reviewables;
             bsReviewTasks.DataSource = ViewModel.ReviewTasks;
+            ViewModel.ReviewTasks.PropertyChanged += (s, e) => ShowDetails();
+            ViewModel.ReviewTasks.ListChanged += (s, e) => ShowDetails();
             bsUnCheck.DataSource = ViewModel.UnCheckedItems;
             bsChecked.DataSource = ViewModel.CheckedItems;
+        }
+
+        /// <summary>
+        /// The lines grid shows the current order's details, set here whenever the order or the
+        /// order list changes (Mono builds no child list from a DataMember of bsReviewTasks).
+        /// </summary>
+        private void ShowDetails()
+        {
+            var task = ViewModel.CurrentTask;
+            bsDetails.DataSource = task == null ? new Smart.Data.WMS.ReviewItem[0] : task.details;
+            bsDetails.ResetBindings(false);
         }
 
         protected override void OnInitializeCommands()

@@ -188,19 +188,19 @@ namespace WMS.Man.Review
                 if (t.packs == null) t.packs = new ReviewPack[0];
                 if (t.detail_packs == null) t.detail_packs = new ReviewItemPack[0];
             }
-            Wave = w;
             ReviewTasks.Assign(w.ReviewTasks, (x, y) => true);
             ReviewTasks.ChangeCurrentItem(ReviewTasks.FirstOrDefault());
-            UpdateItems();
+            UpdateItems(w);
+            Wave = w;
             OnPropertyChanged("WaveText");
         }
 
-        private void UpdateItems()
+        private void UpdateItems(Wave w)
         {
             UnCheckedItems.Clear();
             CheckedItems.Clear();
-            if (Wave == null) return;
-            foreach (var item in Wave.Items.OrderBy(x => x.seat_id))
+            if (w == null) return;
+            foreach (var item in w.Items.OrderBy(x => x.seat_id))
                 (item.is_checked ? CheckedItems : UnCheckedItems).Add(item);
             ReviewTasks.ResetBindings();
         }
@@ -308,7 +308,7 @@ namespace WMS.Man.Review
             item.check_qty = qty;
             item.is_checked = true;
             item.checked_at = now;
-            UpdateItems();
+            UpdateItems(Wave);
             PostChecked();
         }
 
