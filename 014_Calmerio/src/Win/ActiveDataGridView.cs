@@ -15,20 +15,34 @@ namespace Calmerio.Win
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
+            Watch();
             UpdateActiveItem();
         }
 
+        /// <summary>
+        /// After a rebind (Mono binds the grid anew when its tab is first shown) the grid goes to
+        /// the list's active item; only a list without one takes the grid's row.
+        /// </summary>
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             base.OnDataBindingComplete(e);
+            Watch();
+            var active = ActiveList();
+            if (active != null && active.ActiveObject != null) MoveToActiveItem(active.ActiveObject);
+            else UpdateActiveItem();
+        }
+
+        /// <summary>
+        /// Follows the list's active item; Mono tells no DataBindingComplete when the
+        /// BindingSource gets another list, so the grid looks again when its current cell changes.
+        /// </summary>
+        private void Watch()
+        {
             var list = ActiveList() as INotifyPropertyChanged;
-            if (!ReferenceEquals(list, _list))
-            {
-                if (_list != null) _list.PropertyChanged -= list_PropertyChanged;
-                _list = list;
-                if (_list != null) _list.PropertyChanged += list_PropertyChanged;
-            }
-            UpdateActiveItem();
+            if (ReferenceEquals(list, _list)) return;
+            if (_list != null) _list.PropertyChanged -= list_PropertyChanged;
+            _list = list;
+            if (_list != null) _list.PropertyChanged += list_PropertyChanged;
         }
 
         private IActiveList ActiveList()
@@ -39,9 +53,11 @@ namespace Calmerio.Win
 
         private void UpdateActiveItem()
         {
+            // No current row (Mono clears it while it binds anew) leaves the active item as it is;
+            // an item that leaves the list is no longer active by the list itself.
             var list = ActiveList();
-            if (list == null) return;
-            list.ActiveObject = CurrentRow == null ? null : CurrentRow.DataBoundItem;
+            if (list == null || CurrentRow == null) return;
+            list.ActiveObject = CurrentRow.DataBoundItem;
         }
 
         /// <summary>
@@ -49,8 +65,11 @@ namespace Calmerio.Win
         /// </summary>
         private void list_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            if (e.PropertyName != "ActiveItem") return;
-            var item = ((IActiveList)sender).ActiveObject;
+            if (e.PropertyName == "ActiveItem") MoveToActiveItem(((IActiveList)sender).ActiveObject);
+        }
+
+        private void MoveToActiveItem(object item)
+        {
             if (item == null || (CurrentRow != null && ReferenceEquals(CurrentRow.DataBoundItem, item))) return;
             foreach (DataGridViewRow row in Rows)
             {
