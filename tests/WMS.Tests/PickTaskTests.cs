@@ -75,6 +75,23 @@ namespace WMS.Tests
             }
         }
 
+        private static DataGridViewRow Row(DataGridView grid, string code)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Single(x => ((Pickable)x.DataBoundItem).code == code);
+        }
+
+        /// <summary>
+        /// Clicks the bill's cell in the column as the mouse does.
+        /// </summary>
+        private static void ClickCell(DataGridView grid, string column, string code)
+        {
+            var r = grid.GetCellDisplayRectangle(grid.Columns[column].Index, Row(grid, code).Index, false);
+            var e = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+            Call(grid, "OnMouseDown", e);
+            Call(grid, "OnMouseUp", e);
+            Call(grid, "OnMouseClick", e);
+        }
+
         [Fact]
         public void Bills_AreFilteredByZoneOwnerLineTypeAndText()
         {
@@ -134,6 +151,51 @@ namespace WMS.Tests
                 Assert.StartsWith("F01-", task.review_seat_id);
                 Assert.Equal(seatsFree - 1, _standIn.Server.Store.All<ReviewMatLoad>().Single(x => x.code == "F01").review_seat_count_free);
                 Assert.DoesNotContain("SO2026100", Codes(view.ViewModel));
+                view.Close();
+            }
+        }
+
+        [Fact]
+        public void Priority_TickedOnABill_IsSavedAndStillTickedAfterF5()
+        {
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    var view = Open(shell);
+                    var partners = view.ViewModel.PartnerView;
+                    Field<BindingSource>(view, "bsPartner").Position = partners.IndexOf(partners.Single(x => x.partner_u_code == "P003"));
+                    var grid = Field<DataGridView>(view, "dgBillView");
+                    ClickCell(grid, "is_high_grade", "SO2026103");
+                    ClickCell(grid, "code", "SO2026103");
+                    Call(view, "PickTaskView_KeyDown", view, new KeyEventArgs(Keys.F5));
+                    Assert.True(Bill("SO2026103").is_high_grade);
+                    Assert.True((bool)Row(grid, "SO2026103").Cells["is_high_grade"].FormattedValue);
+                    view.Close();
+                }
+            }
+            finally
+            {
+                Bill("SO2026103").is_high_grade = false;
+            }
+        }
+
+        [Fact]
+        public void Wave_TakesOnlyTheBillsOfItsLine()
+        {
+            using (var shell = new Shell())
+            {
+                var view = Open(shell);   // all lines listed
+                var wave = Smart.Data.WMS.AppContext.Instans.Configs.System.Pick.Create.WaveConfigs.Single(x => x.Name == "城西多品");
+                wave.MinItemCount = 1;   // bills of other lines fit its other limits too
+                var lines = new List<string>();
+                using (var d = new Dialogs(DialogResult.Cancel))
+                {
+                    d.OnShown = f => lines.AddRange(((AssignReviewMatView)f).ViewModel.BillsView.SelectMany(x => x.Bills).Select(x => x.line_name));
+                    view.ViewModel.WavePick(wave);
+                }
+                Assert.Contains("城西线", lines);
+                Assert.All(lines, x => Assert.Equal("城西线", x));
                 view.Close();
             }
         }

@@ -95,7 +95,6 @@ namespace WMS.Man.PickTask
             this.colOverlapRate,
             this.colIsVIP,
             this.colRmLCode});
-            this.dgvTasks.DataSource = this.bsTasks;
             this.dgvTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTasks.Name = "dgvTasks";
             this.dgvTasks.ReadOnly = true;
@@ -171,7 +170,6 @@ namespace WMS.Man.PickTask
             this.colPartner,
             this.colDetailCount,
             this.colOverlapCount});
-            this.dgvBills.DataSource = this.bsBills;
             this.dgvBills.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBills.Name = "dgvBills";
             this.dgvBills.ReadOnly = true;
@@ -214,7 +212,6 @@ namespace WMS.Man.PickTask
             this.colMaxSplit,
             this.colTagInstalled,
             this.colItemWorking});
-            this.dgvMats.DataSource = this.bsReviewMat;
             this.dgvMats.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMats.Name = "dgvMats";
             this.dgvMats.ReadOnly = true;

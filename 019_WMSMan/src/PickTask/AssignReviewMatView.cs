@@ -21,6 +21,10 @@ namespace WMS.Man.PickTask
             ViewModel.BillsView.SetBindingSource(bsTasks);
             bsBills.DataSource = ViewModel.BillListView;
             bsReviewMat.DataSource = ViewModel.MatsView;
+            // The grids are bound once their sources hold the lists: Mono maps the columns only then.
+            dgvTasks.DataSource = bsTasks;
+            dgvBills.DataSource = bsBills;
+            dgvMats.DataSource = bsReviewMat;
         }
 
         protected override void OnInitializeCommands()

@@ -255,9 +255,11 @@ namespace WMS.Man.PickTask
         {
             var items = Sums<LineSum>(ByOwner, x => x.line_name, FillLine);
             var line = items.FirstOrDefault(x => x.Name == _line) ?? items.First();
+            var changed = line.Name != _line;
             _line = line.Name;
             CurrentLine = line;
             _view.UpdateLineList(items);
+            if (changed) _view.ChangeLine();
         }
 
         private void UpdateTypeList()
@@ -640,7 +642,7 @@ namespace WMS.Man.PickTask
                     && (wc.AmtLess <= 0 || x.d_amt < wc.AmtLess)
                     && (wc.BillFclCountLess <= 0 || x.pack_count < wc.BillFclCountLess)
                     && (wc.BillFclCountMin <= 0 || x.pack_count > wc.BillFclCountMin)
-                    && !excluded.Contains(x.line_name)
+                    && !excluded.Contains(x.line_name) && (string.IsNullOrEmpty(wc.IncludeLines) || x.line_name == wc.IncludeLines)
                     && (wc.HourBefore <= 0 || x.created_at < DateTime.Today.AddHours(wc.HourBefore)))
                 .OrderByDescending(x => x.is_high_grade).ThenBy(x => x.created_at);
             var units = IsPartnerGroup

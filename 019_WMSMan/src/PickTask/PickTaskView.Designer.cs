@@ -942,6 +942,7 @@ namespace WMS.Man.PickTask
             this.IsError,
             this.LastError,
             this.Column7});
+            this.dgBillView.AutoGenerateColumns = false;
             this.dgBillView.DataSource = this.bsBill;
             this.dgBillView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgBillView.Name = "dgBillView";
@@ -1352,6 +1353,8 @@ namespace WMS.Man.PickTask
             // bsMatLoad
             // 
             this.bsMatLoad.DataSource = typeof(WMS.Man.PickTask.ReviewMatLoadVM);
+            this.bsMatLoad.CurrentChanged += new System.EventHandler(this.bsMatLoad_CurrentChanged);
+            this.bsMatLoad.PositionChanged += new System.EventHandler(this.bsMatLoad_CurrentChanged);
             // 
             // dgvReviewSeatLoad
             // 
@@ -1392,8 +1395,6 @@ namespace WMS.Man.PickTask
             this.itemcountcheckedSpecifiedDataGridViewCheckBoxColumn,
             this.itemcountpickedSpecifiedDataGridViewCheckBoxColumn,
             this.matidSpecifiedDataGridViewCheckBoxColumn});
-            this.dgvReviewSeatLoad.DataMember = "ReviewSeatLoads";
-            this.dgvReviewSeatLoad.DataSource = this.bsMatLoad;
             this.dgvReviewSeatLoad.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvReviewSeatLoad.Name = "dgvReviewSeatLoad";
             this.dgvReviewSeatLoad.ReadOnly = true;
@@ -1717,6 +1718,7 @@ namespace WMS.Man.PickTask
             this.dataGridViewTextBoxColumn11,
             this.dataGridViewTextBoxColumn14});
             this.dgErrors.ContextMenuStrip = this.ErrorResetMenu;
+            this.dgErrors.AutoGenerateColumns = false;
             this.dgErrors.DataSource = this.bsError;
             this.dgErrors.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgErrors.Name = "dgErrors";

@@ -315,6 +315,8 @@ namespace WMS.Man.PickTask {
             // value changed, so ShiftHigh can run again for a row whose priority flag is
             // unchanged.
             if (dgBillView.Columns[e.ColumnIndex] == this.is_high_grade) {
+                // Under Mono the ticked value reaches the bill only after this event: commit it first.
+                dgBillView[e.ColumnIndex, e.RowIndex].Value = dgBillView[e.ColumnIndex, e.RowIndex].EditedFormattedValue;
                 //将此item状态置为优先
                 var item = dgBillView.Rows[e.RowIndex].DataBoundItem as Pickable;
                 if (item == null) return;
@@ -387,6 +389,13 @@ namespace WMS.Man.PickTask {
             // Edits are pushed for the binding source's current pick line. With no current item,
             // nothing is sent.
             if (null != bsPickLine.Current ) this.ViewModel.UpdatePickLine(bsPickLine.Current as PickLine);
+        }
+
+        private void bsMatLoad_CurrentChanged(object sender, EventArgs e) {
+            // The seats of the current station (Mono follows no DataMember child list, and tells only
+            // the position when the first station is added).
+            var mat = bsMatLoad.Current as ReviewMatLoadVM;
+            dgvReviewSeatLoad.DataSource = mat == null ? null : mat.ReviewSeatLoads;
         }
 
         private void bsPartner_CurrentChanged(object sender, EventArgs e) {
