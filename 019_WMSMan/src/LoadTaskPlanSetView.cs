@@ -88,6 +88,7 @@ namespace WMS.Man
             try
             {
                 _vm.SetCode(code);
+                ShowCounts();
             }
             catch (Exception ex)
             {

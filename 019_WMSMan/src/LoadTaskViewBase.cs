@@ -50,7 +50,8 @@ namespace WMS.Man
         private GetLoadingTaskParam p = null;
         public LoadTaskPresent()
         {
-            p = new GetLoadingTaskParam();
+            // The start date (QueryDate) is sent; the end date and the rest are never set here.
+            p = new GetLoadingTaskParam { min_dtSpecified = true };
             // Each refresh calls the service again with the shared parameter object, so a changed
             // QueryDate takes effect on the next refresh.
             GetMainItems = (k) =>

@@ -68,7 +68,7 @@ namespace WmsServer
         /// <summary>
         /// Puts the packs (is_set) on the plan or takes them off it, saves the plan's truck and
         /// driver (a new plan gets its id) and its loading task; returns the plan and the rows of
-        /// the customers concerned.
+        /// the customers concerned (their orders not fully loaded, as GetLTPReviewLoad counts them).
         /// </summary>
         public LTPSetResult SetLTPLoadTask(LTPSetParam p)
         {
@@ -96,7 +96,7 @@ namespace WmsServer
             lr.status_id = lr.fcl_count + lr.lcl_count + lr.lcl1_count == 0 ? 0 : (p.is_start_load ? 3 : 2);
             SaveTask(lr, p.is_start_load);
             var partners = packs.Select(x => x.partner_u_code).Distinct().ToList();
-            var rows = _store.All<LTPReviewLoad>().Where(x => partners.Contains(x.partner_u_code))
+            var rows = _store.All<LTPReviewLoad>().Where(x => partners.Contains(x.partner_u_code) && Packs(x.id).Any(y => y.loaded_at == null))
                 .GroupBy(x => x.partner_u_code).Select(ByPartner).ToArray();
             return new LTPSetResult { LR = lr, RLS = rows };
         }

@@ -116,11 +116,20 @@ namespace WMS.Tests
             {
                 var vm = OpenPlan(shell);
                 Choose(vm, "ZC26050002", "C001");
+                string count = null;
                 using (var d = new Dialogs(DialogResult.OK))
                 {
-                    d.OnShown = f => vm.SetCode("SO26050101");
+                    d.OnShown = f =>
+                    {
+                        var code = f.Controls.Find("tbCode", true)[0];
+                        code.Text = "SO26050101";
+                        typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(code, new object[] { new KeyEventArgs(Keys.Enter) });
+                        count = f.Controls.Find("lblCount", true)[0].Text;
+                    };
                     vm.CmdScan.Execute();
                 }
+                // The count line follows the scan: 4 + 1 boxes added.
+                Assert.StartsWith("件数 5  袋数 0", count);
                 Assert.All(_standIn.Server.Store.All<LTPPack>().Where(x => x.review_task_id == "SO26050101"), x => Assert.Equal("ZC26050002", x.load_task_id));
 
                 using (var d = new Dialogs(DialogResult.OK))
@@ -196,8 +205,15 @@ namespace WMS.Tests
         {
             using (var shell = new Shell())
             {
+                shell.Main.Show();
                 var view = (LoadTaskView)shell.OpenScreen("WMS.Man.LoadTaskView");
                 var vm = view.ViewModel;
+                // 开始日期: the tasks created from that day on.
+                var date = (DateTimePicker)view.Controls.Find("dtpDate", true)[0];
+                date.Value = new DateTime(2026, 5, 3);
+                vm.Refresh(string.Empty);
+                Assert.Equal("ZC26050003", vm.MainList.Single().load_task_id);
+                date.Value = new DateTime(2026, 5, 1);
                 vm.Refresh(string.Empty);
                 Assert.Equal(new[] { "ZC26050001", "ZC26050003" }, vm.MainList.Select(x => x.load_task_id).OrderBy(x => x).ToArray());
                 vm.ChangeFilterKey(vm.Filters.Single(x => x.Name == "司机"));

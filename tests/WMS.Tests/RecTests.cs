@@ -95,6 +95,14 @@ namespace WMS.Tests
             return _standIn.Server.Store.All<RecRecItem>().Where(x => x.id == lineId).ToArray();
         }
 
+        /// <summary>
+        /// The order of the order grid's current row.
+        /// </summary>
+        private static RecOrder Row(FrmMain view)
+        {
+            return (RecOrder)view.dgvOrders.CurrentRow.DataBoundItem;
+        }
+
         private static string[] Codes(DataGridView grid)
         {
             return grid.Rows.Cast<DataGridViewRow>().Select(r => ((RecOrder)r.DataBoundItem).code).ToArray();
@@ -162,6 +170,8 @@ namespace WMS.Tests
                 Assert.Equal(40, row.left_rec_qty);
                 Assert.Equal(1, Order("RO2026001").rec_status_id);
                 Assert.Equal(1, Order("RO2026001").rec_item_count);
+                // The order's row shows the server's order at once.
+                Assert.Equal(1, Row(view).rec_item_count);
                 Assert.True(Shell.Wait(() => vm.RecItems.Any(x => x.id == "RI001" && x.rec_qty == 60)));
             }
         }
@@ -375,6 +385,7 @@ namespace WMS.Tests
                 }
                 Assert.Equal(2, Order("RO2026007").rec_status_id);
                 Assert.Equal("完成", Order("RO2026007").rec_status);
+                Assert.Equal("完成", Row(view).rec_status);
 
                 vm = Select(view, "RO2026003");
                 using (var d = new Dialogs(DialogResult.Yes, DialogResult.OK))
@@ -384,6 +395,7 @@ namespace WMS.Tests
                 }
                 Assert.Equal(-1, Order("RO2026003").status_id);
                 Assert.Equal(-1, vm.Order.rec_status_id);
+                Assert.Equal(-1, Row(view).status_id);
                 Assert.False(vm.CmdSaveRecCancel.Enabled);
             }
         }

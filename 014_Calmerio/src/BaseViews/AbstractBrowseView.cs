@@ -142,24 +142,26 @@ namespace BaseViews
 
         /// <summary>
         /// One tool-strip item per command of the view model, in list order; "-" makes a separator.
+        /// Run again after each command, it adds the commands added since (a new report's).
         /// </summary>
         private void CreateToolItems()
         {
-            tsCommands.Items.Clear();
             var commands = _vm == null ? null : _vm.CommandUnit;
             if (commands == null || commands.CommandList.Count == 0)
             {
                 tsCommands.Visible = false;
                 return;
             }
-            foreach (var cmd in commands.CommandList)
+            for (int i = 0; i < commands.CommandList.Count; i++)
             {
+                var cmd = commands.CommandList[i];
+                if (i < tsCommands.Items.Count && tsCommands.Items[i].Tag == cmd) continue;
                 if (cmd is SeparatorCommand)
                 {
-                    tsCommands.Items.Add(new ToolStripSeparator());
+                    tsCommands.Items.Insert(i, new ToolStripSeparator { Tag = cmd });
                     continue;
                 }
-                var item = new ToolStripButton(cmd.Text) { Image = CommandImages.Get(cmd.ButtonImage) };
+                var item = new ToolStripButton(cmd.Text) { Image = CommandImages.Get(cmd.ButtonImage), Tag = cmd };
                 switch (cmd.UIType)
                 {
                     case CommandUIType.LargButton:
@@ -174,8 +176,9 @@ namespace BaseViews
                         item.DisplayStyle = item.Image == null ? ToolStripItemDisplayStyle.Text : ToolStripItemDisplayStyle.ImageAndText;
                         break;
                 }
-                tsCommands.Items.Add(item);
+                tsCommands.Items.Insert(i, item);
                 _commandManager.Bind(cmd, item);
+                item.Click += (s, e) => CreateToolItems();
             }
             tsCommands.Visible = true;
         }

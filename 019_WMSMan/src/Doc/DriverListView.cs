@@ -13,6 +13,8 @@ namespace WMS.Man.Doc
         public DriverListView()
         {
             InitializeComponent();
+            // Mono sizes a tool-strip text box by its text (none: 0 px wide).
+            tbKey.TextBox.MinimumSize = new System.Drawing.Size(120, 0);
             ViewModel.View = this;
             ViewModel.SetBindingSource(bsMain);
         }

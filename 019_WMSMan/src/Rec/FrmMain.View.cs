@@ -58,7 +58,7 @@ namespace WMS.Man.Rec
             Bind(tsbSaveRecCancel, vm.CmdSaveRecCancel);
             Bind(tsbSave, vm.CmdSave);
             Bind(tsbCancelEdit, vm.CmdCancelEdit);
-            AddCommands(vm.CommandUnit.CommandList);
+            AddCommands(vm.CommandUnit.CommandList, tsMain.Items.Count);
         }
 
         public MainVM ViewModel { get; private set; }
@@ -136,20 +136,25 @@ namespace WMS.Man.Rec
         }
 
         /// <summary>
-        /// The print, export and custom-report commands of MainCommands, after the built-in ones.
+        /// The print, export and custom-report commands of MainCommands, after the built-in ones
+        /// (from first); run again after each of them, it adds the commands added since (a new
+        /// report's).
         /// </summary>
-        private void AddCommands(IEnumerable<ICommand> commands)
+        private void AddCommands(IList<ICommand> commands, int first)
         {
-            foreach (var cmd in commands)
+            for (int i = 0; i < commands.Count; i++)
             {
+                var cmd = commands[i];
+                if (first + i < tsMain.Items.Count && tsMain.Items[first + i].Tag == cmd) continue;
                 if (cmd is SeparatorCommand)
                 {
-                    tsMain.Items.Add(new ToolStripSeparator());
+                    tsMain.Items.Insert(first + i, new ToolStripSeparator { Tag = cmd });
                     continue;
                 }
-                var item = new ToolStripButton(cmd.Text) { DisplayStyle = ToolStripItemDisplayStyle.Text };
-                tsMain.Items.Add(item);
+                var item = new ToolStripButton(cmd.Text) { DisplayStyle = ToolStripItemDisplayStyle.Text, Tag = cmd };
+                tsMain.Items.Insert(first + i, item);
                 _commandManager.Bind(cmd, item);
+                item.Click += (s, e) => AddCommands(commands, first);
             }
         }
 
@@ -201,10 +206,13 @@ namespace WMS.Man.Rec
         /// <summary>
         /// Shows the current order's header and starts its edit; it is read-only unless the order
         /// can still be edited, and the cold-chain fields are open only for a cold-chain order.
+        /// The server's copy of the order after a save takes its row in the order list.
         /// </summary>
         private void ShowOrder()
         {
             var vm = ViewModel;
+            var row = vm.Order == null ? -1 : vm.Orders.ToList().FindIndex(x => x.id == vm.Order.id);
+            if (row >= 0 && vm.Orders[row] != vm.Order) vm.Orders[row] = vm.Order;
             vm.OrderEdit.BeginEdit();
             bsOrderEdit.ResetBindings(false);
             bool ro = vm.OrderReadOnly;
