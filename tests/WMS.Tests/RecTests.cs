@@ -259,6 +259,8 @@ namespace WMS.Tests
                 Assert.Equal("生产日期不能为空", e["prod_tx"]);
                 e.prod_tx = DateTime.Today.AddDays(2).ToString("yyyyMMdd");
                 Assert.StartsWith("生产日期不能早于", e["prod_tx"]);
+                e.expr_tx = string.Empty;
+                Assert.Equal("有效期不能为空", e["expr_tx"]);
                 e.expr_tx = Day(3);
                 Assert.StartsWith("有效期不能早于", e["expr_tx"]);
                 Assert.True(vm.ItemVM.Save() == false && e.HasError);

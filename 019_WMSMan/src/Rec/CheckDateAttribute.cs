@@ -24,7 +24,7 @@ namespace WMS.Man.Rec
             if (string.IsNullOrEmpty(text))
             {
                 if (IsNullEnable(Model)) return ValidationResult.Success;
-                return new ValidationResult(this is CheckRecExprTxAttribute ? "有效期不能为空" : Message.IsProdTxAllowNull);
+                return new ValidationResult(this is CheckRecExprTxAttribute ? Message.IsExprTxAllowNull : Message.IsProdTxAllowNull);
             }
             DateTime date;
             if (!DateTime.TryParseExact(text.Trim(), new[] { "yyyyMMdd", "yyyy-MM-dd" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out date))

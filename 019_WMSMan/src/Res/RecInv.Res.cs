@@ -96,6 +96,12 @@ namespace WMS.Man.Res {
             }
         }
 
+        internal static string IsExprTxAllowNull {
+            get {
+                return ResourceManager.GetString("IsExprTxAllowNull", resourceCulture);
+            }
+        }
+
         internal static string IsProdTxAllowNull {
             get {
                 return ResourceManager.GetString("IsProdTxAllowNull", resourceCulture);
