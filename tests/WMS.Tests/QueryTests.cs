@@ -305,35 +305,15 @@ namespace WMS.Tests
                 DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "CK001"));
                 var outbound = (InvOutQueryView)SelectedScreen(shell);
                 Assert.Equal(new[] { "CK001", "CK001" }, outbound.ViewModel.MainList.Select(x => x.bill_id));
+                // After the bill's lines, the item and day the user sets find another bill's line.
+                Enter(Find<DateTimePicker>(outbound, "dateTimePicker1"), x => x.Value = new DateTime(2025, 11, 4));
+                Type(outbound, "tbInvKey", "布洛芬", Keys.Enter);
+                Assert.Equal(new[] { "CK002" }, outbound.ViewModel.MainList.Select(x => x.bill_id));
                 Key(outbound, Keys.Escape);
                 Assert.Same(view, SelectedScreen(shell));
                 DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "RK001"));
                 var putaway = (InvInQueryView)SelectedScreen(shell);
                 Assert.Equal(new[] { "RK001", "RK001" }, putaway.ViewModel.MainList.Select(x => x.bill_id));
-            }
-        }
-
-        [Fact]
-        public void A_query_opened_on_a_bill_from_another_screen_keeps_only_the_filters_it_shows()
-        {
-            using (var shell = Open())
-            {
-                var view = OpenErpDiff(shell);
-                var rows = (BindingSource)Find<DataGridView>(view, "dgvMain").DataSource;
-                rows.Position = 1;
-                rows.Position = view.ViewModel.MainList.ToList().FindIndex(x => x.code == "A0001");
-                Assert.True(Shell.Wait(() => view.bsLog.Count == 2));
-                var logs = view.bsLog.List.Cast<ErpQtyDiffLog>().ToList();
-
-                // After the bill's lines, the item and day the user sets find another bill's line.
-                DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "CK001"));
-                var outbound = (InvOutQueryView)SelectedScreen(shell);
-                Enter(Find<DateTimePicker>(outbound, "dateTimePicker1"), x => x.Value = new DateTime(2025, 11, 4));
-                Type(outbound, "tbInvKey", "布洛芬", Keys.Enter);
-                Assert.Equal(new[] { "CK002" }, outbound.ViewModel.MainList.Select(x => x.bill_id));
-                Key(outbound, Keys.Escape);
-                DoubleClickRow(view, "dgvLog", logs.FindIndex(x => x.bill_id == "RK001"));
-                var putaway = (InvInQueryView)SelectedScreen(shell);
                 Enter(Find<DateTimePicker>(putaway, "dateTimePicker1"), x => x.Value = new DateTime(2025, 11, 4));
                 Type(putaway, "tbInvKey", "布洛芬", Keys.Enter);
                 Assert.Equal(new[] { "RK002" }, putaway.ViewModel.MainList.Select(x => x.bill_id));
