@@ -122,6 +122,7 @@ namespace WmsServer
             stored.udi = item.udi;
             stored.sbat_code = item.sbat_code;
             stored.rec_at = DateTime.Now;
+            order.rec_user = UserName;
             UpdateReceived(order);
 
             p.Obj = Spec(stored);

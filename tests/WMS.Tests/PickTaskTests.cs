@@ -113,6 +113,8 @@ namespace WMS.Tests
                 Choose(Field<ToolStripComboBox>(view, "TypeList"), "ALL");
                 var filter = Field<ToolStripTextBox>(view, "tbfilter");
                 filter.Text = "西城";
+                // The find box has its designed width under Mono too.
+                Assert.Equal(100, filter.TextBox.Width);
                 Call(view, "tbfilter_KeyDown", filter, new KeyEventArgs(Keys.Enter));
                 Assert.Equal(new[] { "SO2026102" }, Codes(vm));
                 filter.Text = string.Empty;

@@ -172,6 +172,7 @@ namespace WMS.Tests
                 Assert.Equal(1, Order("RO2026001").rec_item_count);
                 // The order's row shows the server's order at once.
                 Assert.Equal(1, Row(view).rec_item_count);
+                Assert.Equal("管理员", Row(view).rec_user);
                 Assert.True(Shell.Wait(() => vm.RecItems.Any(x => x.id == "RI001" && x.rec_qty == 60)));
             }
         }

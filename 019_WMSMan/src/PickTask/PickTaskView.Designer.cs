@@ -2458,6 +2458,8 @@ namespace WMS.Man.PickTask
         public PickTaskView()
         {
             InitializeComponent();
+            // Mono sizes a tool-strip text box by its text (none: 0 px wide).
+            tbfilter.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.commandManager = new WindowsFormsToolkit.CommandManager.CommandManager();
             this.ViewModel.SetView(this);
             this.ViewModel.GetSelectedErrorItems = () => dgErrors.SelectedRows.Cast<System.Windows.Forms.DataGridViewRow>().Select(x => x.DataBoundItem as Pickable);
