@@ -36,7 +36,9 @@ using Sys.Login.View;
 
           public static User ValidateUser() {
               string u = Environment.UserName;
+#if DEBUG
               if (Environment.MachineName == "DEVBOX") u = "000000";
+#endif
               return ValidateUser(u, string.Empty,false );
           
           }
