@@ -11,6 +11,8 @@ namespace Calmerio.RTP.Input
     {
         private List<RtpOrderItem> AllItems;
 
+        private RtpContext editCtx;
+
         public RtpContainer()
         {
             this.Items = new List<RtpOrderItem>();
@@ -74,6 +76,7 @@ namespace Calmerio.RTP.Input
         {
             SaveToAll();
             Items.Clear();
+            editCtx = null;
         }
 
 
@@ -86,11 +89,15 @@ namespace Calmerio.RTP.Input
 
         /// <summary>
         /// Replaces every saved item of the head item's rtp_type with the working list; an empty
-        /// working list leaves saved items untouched, so clearing all codes is never saved.
+        /// working list removes the saved items of the rtp_type being edited.
         /// </summary>
         private void SaveToAll()
         {
-            if (Items.Count == 0) return;
+            if (Items.Count == 0)
+            {
+                if (editCtx != null) AllItems.RemoveAll(x => x.rtp_type == editCtx.rtp_type);
+                return;
+            }
             var head = Items.FirstOrDefault();
             var list = AllItems.Where(x => x.rtp_type == head.rtp_type).ToList();
             foreach (var item in list)
@@ -118,6 +125,7 @@ namespace Calmerio.RTP.Input
             SaveToAll();
             Items.Clear();
             LoadFromAll(ctx);
+            editCtx = ctx;
         }
     }
 }
