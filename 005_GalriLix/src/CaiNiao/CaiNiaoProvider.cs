@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System;
 using SuperSocket.ClientEngine;
 using LitJson;
+using System.Threading;
 
 namespace GalriLix.CaiNiao
 {
@@ -13,6 +14,7 @@ namespace GalriLix.CaiNiao
     public class CaiNiaoProvider : BaseWBPrintProvider
     {
         WebSocket socket;
+        private readonly ManualResetEvent stateChanged = new ManualResetEvent(false);
 
         public CaiNiaoProvider()
         {
@@ -33,13 +35,13 @@ namespace GalriLix.CaiNiao
         protected override void DoPrint(PrintDataPack p)
         {
 
-            // Reopens only from the Closed state and does not wait, so the Send can run before the
-            // connection is up.
-            if (socket.State == WebSocketState.Closed)
+            // Waits for a pending connect or close to finish, reopens once if closed, and waits
+            // for the connection before sending.
+            if (socket.State != WebSocketState.Open)
             {
                 try
                 {
-                    socket.Open();
+                    WaitForOpen();
                 }
                 catch { }
             }
@@ -63,6 +65,24 @@ namespace GalriLix.CaiNiao
             string json = JsonMapper.ToJson(req);
             last_task = p.TaskId;
             socket.Send(json);
+        }
+
+        private void WaitForOpen()
+        {
+            bool reopened = false;
+            while (true)
+            {
+                stateChanged.Reset();
+                var state = socket.State;
+                if (state == WebSocketState.Open) return;
+                if (state == WebSocketState.Closed || state == WebSocketState.None)
+                {
+                    if (reopened) return;
+                    reopened = true;
+                    socket.Open();
+                }
+                stateChanged.WaitOne();
+            }
         }
 
         private List<PrintDocument> GetDocuments(PrintDataPack p)
@@ -112,13 +132,16 @@ namespace GalriLix.CaiNiao
         public void WebSocketOpend(object sender, EventArgs e)
         {
             Console.WriteLine("菜鸟打印控件已连接");
+            stateChanged.Set();
         }
         public void WebSocketClosed(object sender, EventArgs e)
         {
             Console.WriteLine("菜鸟打印控件已断开");
+            stateChanged.Set();
         }
         public void WebSocketError(object sender, ErrorEventArgs e)
         {
+            stateChanged.Set();
             OnSocketError(e.Exception);
         }
         public void WebSocketMessageReceived(object sender, MessageReceivedEventArgs e)
