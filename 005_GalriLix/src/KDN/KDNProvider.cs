@@ -14,6 +14,7 @@ namespace GalriLix.KDN
     public class KDNProvider : BaseWBPrintProvider
     {
         private WebBrowserDocumentCompletedEventHandler DocCompleted;
+        private readonly List<WebBrowser> printingBrowsers = new List<WebBrowser>();
         public KDNProvider()
         {
             this.DocCompleted = new WebBrowserDocumentCompletedEventHandler(webBrowserForPrinting_DocumentCompleted);
@@ -51,6 +52,9 @@ namespace GalriLix.KDN
                 wb.Print();
                 CurrentPrintData cpd = wb.Tag as CurrentPrintData;
                 AfterPrinted(cpd);
+                // Kept alive until close so the spooling print job is not cut short.
+                printingBrowsers.Add(wb);
+                return;
             }
 
             wb.Dispose();
@@ -95,6 +99,9 @@ namespace GalriLix.KDN
 
         protected override void DoClose()
         {
+            foreach (WebBrowser b in printingBrowsers)
+                b.Dispose();
+            printingBrowsers.Clear();
         }
     }
 
