@@ -31,8 +31,8 @@ namespace GalriLix.PDD
 
         protected override void DoPrint(PrintDataPack p)
         {
-            // A failed reopen is swallowed; the send below still runs and may fail through the
-            // socket's error event.
+            // A failed reopen is swallowed; the request below is sent once the socket is open, and
+            // errors surface through the socket's error event.
             if (socket.State == WebSocketState.Closed)
             {
                 try
@@ -61,7 +61,21 @@ namespace GalriLix.PDD
             string json = JsonMapper.ToJson(request);
             // Set just before sending so a socket error is charged to this pack.
             last_task = p.TaskId;
-            socket.Send(json);
+            int sent = 0;
+            EventHandler onOpened = null;
+            onOpened = (s, e) =>
+            {
+                socket.Opened -= onOpened;
+                if (System.Threading.Interlocked.Exchange(ref sent, 1) == 0)
+                {
+                    socket.Send(json);
+                }
+            };
+            socket.Opened += onOpened;
+            if (socket.State == WebSocketState.Open)
+            {
+                onOpened(socket, EventArgs.Empty);
+            }
         }
 
         private List<PrintDocument> GetDocuments(PrintDataPack p)
