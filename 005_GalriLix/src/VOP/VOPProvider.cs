@@ -15,6 +15,8 @@ namespace GalriLix.VOP
     {
         private WebSocket socket;
         private PrintParamDTO CurrentDocs;
+        private readonly object sendLock = new object();
+        private string pendingJson;
 
         public VOPProvider()
         {
@@ -77,7 +79,7 @@ namespace GalriLix.VOP
             // dropped pack never gets AfterPrint.
             _list.Clear();
             _list.Add(p);
-            // A failed reopen is ignored here; Send below will still be attempted.
+            // A failed reopen is ignored here; the request waits until the socket opens.
             if (socket.State == WebSocketState.Closed)
             {
                 try
@@ -99,7 +101,17 @@ namespace GalriLix.VOP
                 printerName = p.Printer
             };
             string json = JsonMapper.ToJson(request);
-            socket.Send(json);
+            lock (sendLock)
+            {
+                if (socket.State == WebSocketState.Open)
+                {
+                    socket.Send(json);
+                }
+                else
+                {
+                    pendingJson = json;
+                }
+            }
         }
 
         private PrintParamDTO GetDocuments(PrintDataPack p)
@@ -135,6 +147,14 @@ namespace GalriLix.VOP
         public void WebSocketOpend(object sender, EventArgs e)
         {
             Console.WriteLine("打印控件已连接");
+            lock (sendLock)
+            {
+                if (pendingJson != null)
+                {
+                    socket.Send(pendingJson);
+                    pendingJson = null;
+                }
+            }
         }
 
         public void WebSocketClosed(object sender, EventArgs e)
