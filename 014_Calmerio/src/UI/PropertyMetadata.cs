@@ -120,7 +120,7 @@ namespace Calmerio.UI
                 _title = display.GetShortName(); // for the first time shortname === name === label
                 _group = display.GetGroupName();
                 _description = display.GetDescription();
-                _order = display.Order;
+                _order = display.GetOrder() ?? _order;
             }
             else
             {
