@@ -89,6 +89,7 @@ namespace Calmerio.Win
 				}
 
 			}
+			base.OnClick(e);
 		}
 
 		public Keys ShortCut
