@@ -179,14 +179,20 @@ namespace Calmerio.Win
 		where T : BaseController
 	{
 		/// <summary>
-		/// This field hides the base _controller property, so the controller passed in is not set
-		/// on the base and no functions are bound by it.
+		/// This field hides the base _controller property; the controller passed in is set on the
+		/// base at load, once the form can handle it, so its functions are bound.
 		/// </summary>
 		private T _controller;
 
 		public FrmDialog(T controller)
 		{
 			_controller = controller;
+		}
+
+		protected override void OnLoad(EventArgs e)
+		{
+			SetController(_controller);
+			base.OnLoad(e);
 		}
 
 		public T Controller
