@@ -35,6 +35,7 @@ namespace Calmerio.Win
 		/// </summary>
 		public static void SetLang(string lang, Form form, Type formType)
 		{
+			SetLang(lang);
 			ComponentResourceManager resources = new ComponentResourceManager(formType);
 			resources.ApplyResources(form, "$this");
 			AppLang(form, resources);
