@@ -210,6 +210,7 @@ namespace Calmerio.Win
             // Repaints the whole control on every move so the hover close button follows the
             // cursor.
             this.Invalidate();
+            base.OnMouseMove(e);
         }
         /// <summary>
         /// 在Mouse单击的时候移除标签
@@ -217,6 +218,7 @@ namespace Calmerio.Win
         /// <param name="e">事件的参数</param>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            base.OnMouseDown(e);
             if (ShowCloseButton)
             {
                 // With no selected tab there is no header to hit-test.
