@@ -21,6 +21,7 @@ namespace Calmerio.Win
 
         private BackgroundWorker _wk;
         private FrmWait _frm;
+        private volatile bool _hide;
         /// <summary>
         /// Runs on the worker thread, so the wait form is created and shown modally there; the call
         /// blocks until HideWait closes it.
@@ -28,8 +29,12 @@ namespace Calmerio.Win
         void DoWork(object sender, DoWorkEventArgs e)
         {
             if(_frm ==null)
+            {
                 _frm = new FrmWait();
+                _frm.Shown += delegate { if (_hide) _frm.DialogResult = DialogResult.OK; };
+            }
             _frm.ShowDialog();            
+            _frm = null;
         }
 
         public void ShowWait()
@@ -37,14 +42,17 @@ namespace Calmerio.Win
             // A second ShowWait while the form is up is ignored.
             if (_wk.IsBusy)
                 return;
+            _hide = false;
             _wk.RunWorkerAsync();
         }
 
         public void HideWait()
         {
-            // Does nothing if ShowWait has not yet created the form.
-            if (_frm != null)
-                _frm.DialogResult = DialogResult.OK;
+            // If the form is not shown yet, it closes as soon as it appears.
+            _hide = true;
+            FrmWait frm = _frm;
+            if (frm != null && frm.IsHandleCreated)
+                frm.BeginInvoke(new MethodInvoker(delegate { frm.DialogResult = DialogResult.OK; }));
         }
     }
 }
