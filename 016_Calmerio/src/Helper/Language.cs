@@ -55,6 +55,7 @@ namespace Calmerio.Helper
         /// <param name="formType"></param>
         public static void SetLang(string lang, Form form, System.Type formType)
         {
+            SetLang(lang);
             ComponentResourceManager rm = new ComponentResourceManager(formType);
             rm.ApplyResources(form, "$this");
             AppLang(form, rm);
@@ -73,9 +74,9 @@ namespace Calmerio.Helper
                 var ms = (MenuStrip)control;
                 if (ms.Items.Count > 0)
                 {
-                    foreach (ToolStripMenuItem item in ms.Items)
+                    foreach (ToolStripItem item in ms.Items)
                     {
-                        AppLang(item, resources);
+                        AppLang(item as ToolStripMenuItem, resources);
                     }
                 }
             }
@@ -95,9 +96,9 @@ namespace Calmerio.Helper
                 var menu = item;
                 if (menu.DropDownItems.Count > 0)
                 {
-                    foreach (ToolStripMenuItem child in menu.DropDownItems)
+                    foreach (ToolStripItem child in menu.DropDownItems)
                     {
-                        AppLang(child, resources);
+                        AppLang(child as ToolStripMenuItem, resources);
                     }
                 }
             }
