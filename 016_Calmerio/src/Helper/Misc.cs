@@ -299,7 +299,7 @@ namespace Calmerio.Helper
                 di += sc[i + deLen] - sc[i];
             }
             //处理匹配以后的字符串
-            if (si == di && s.Substring(exLen - deLen, deLen) == delimeter)
+            if (exLen - deLen >= start && si == di && s.Substring(exLen - deLen, deLen) == delimeter)
             {
                 tags.Add(s.Substring(start, exLen - deLen - start));
                 tags.Add("");
