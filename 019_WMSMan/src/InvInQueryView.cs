@@ -64,6 +64,7 @@ namespace WMS.Man
 
         public void ShowInvInfo(string Text)
         {
+            this.tbInvKey.Text = Text;
             this.Shown += InvQueryView_Shown;
             this.ShowDialog();
         }
