@@ -441,6 +441,7 @@ namespace WMS.Man
         /// </summary>
         public void UpdateLineList()
         {
+            if (_rls == null) return;
             var mv = from x in _rls
                      group x by x.line_name into g
                      select g;
