@@ -35,7 +35,8 @@ namespace WMS.Man.MiniScanner
         /// <summary>
         /// Parses complete frames from the front of the caller's buffer and removes the consumed
         /// bytes from it, so the same list must be passed again as more bytes arrive. Parsing stops
-        /// at the first frame that is incomplete or not a scan request.
+        /// at the first frame that is incomplete; a start marker that begins no scan request is
+        /// dropped.
         /// </summary>
         public IEnumerable<ScanCodeItem> GetRecItems(List<byte> rxDataBuffer)
         {
@@ -90,6 +91,10 @@ namespace WMS.Man.MiniScanner
                     rxData = null;
                     item = null;
                     mac = null;
+                }
+                else if (cmd_req != CMD_REQ || cmd_cmd != CMD_CODE || cmd_len < CMD_DATA_LEN_MIN)
+                {
+                    rxDataBuffer.RemoveAt(0);
                 }
                 else
                 {
