@@ -101,7 +101,7 @@ namespace WMS.Man
                     {
                         // Wall-board-only machines log in with the configured board user and no
                         // password prompt; others use the normal login form.
-                        if (AppContext.Instans.Configs.MatConfig.IsOnlyKanban) KanbanLogon(AppContext.Instans.Configs.MatConfig);
+                        if (AppContext.Instans.Configs.MatConfig.IsOnlyKanban) { if (!KanbanLogon(AppContext.Instans.Configs.MatConfig)) return; }
                         else
                         {
                             FrmLogin.Login(Man.Properties.Resources.AppName);
