@@ -10,9 +10,8 @@ namespace WMS.Man.Rec {
     public class CheckInvKeyAttribute : ValidationAttribute {
         protected override ValidationResult IsValid(object value, ValidationContext validationContext) {
             var Model = validationContext.ObjectInstance as RecItemEdit;
-            // This compares references after boxing, so value types and unequal string instances
-            // fail even when their contents match.
-            if ((object)Model.Model.inv_code == value) {
+            // This compares contents, so separate string instances with the same text match.
+            if (object.Equals(Model.Model.inv_code, value)) {
                 return ValidationResult.Success;
             }
             return new ValidationResult("请录入关键字查询");
