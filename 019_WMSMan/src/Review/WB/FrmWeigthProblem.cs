@@ -160,7 +160,9 @@ namespace WMS.Man.Review.WB
             var group = items.GroupBy(x => new { x.printer_name, x.PrintGatWay }).ToList();
             foreach (var item in group)
             {
-                if (item.Key.PrintGatWay == Calmerio.WMS.Config.GWType.BaiShi1)
+                // Gateways that share a provider are printed as that provider's gateway.
+                var gw_type = GetGatWayMapping(item.Key.PrintGatWay.GetHashCode());
+                if (gw_type == Calmerio.WMS.Config.GWType.BaiShi1.GetHashCode())
                 {
                     // BaiShi1 packs are split by full waybill-product code. Each pack takes its
                     // sender address and template from its first order, so every order in a pack
@@ -168,7 +170,7 @@ namespace WMS.Man.Review.WB
                     var isgroup = item.GroupBy(x => x.full_wp_code);
                     foreach (var item1 in isgroup)
                     {
-                        SendToPrinter(item.Key.PrintGatWay.GetHashCode(), item.Key.printer_name, item1, item1.Key, string.Empty, string.Empty);
+                        SendToPrinter(gw_type, item.Key.printer_name, item1, item1.Key, string.Empty, string.Empty);
                     }
                 }
                 else if (item.Key.PrintGatWay == Calmerio.WMS.Config.GWType.JD_VIP)
@@ -178,11 +180,11 @@ namespace WMS.Man.Review.WB
                     var isgroup = item.GroupBy(x => new { x.store_code, x.note_template });
                     foreach (var item1 in isgroup)
                     {
-                        SendToPrinter(item.Key.PrintGatWay.GetHashCode(), item.Key.printer_name, item1, string.Empty, item1.Key.store_code, item1.Key.note_template);
+                        SendToPrinter(gw_type, item.Key.printer_name, item1, string.Empty, item1.Key.store_code, item1.Key.note_template);
                     }
                 }
                 else
-                    SendToPrinter(item.Key.PrintGatWay.GetHashCode(), item.Key.printer_name, item, string.Empty, string.Empty, string.Empty);
+                    SendToPrinter(gw_type, item.Key.printer_name, item, string.Empty, string.Empty, string.Empty);
             }
         }
         
@@ -253,6 +255,12 @@ namespace WMS.Man.Review.WB
             // The wait form is closed before the results are handled, because handling may open
             // the error dialog.
             if (_wf.Visible) _wf.Close();
+            if (e.Error != null)
+            {
+                _ops.Remove(e.UserState as B2CPrintParam);
+                Calmerio.Helper.Misc.ExceptionMessageBox(e.Error);
+                return;
+            }
             AfterCreateWB(e.Result);
         }
         private void AfterCreateWB(B2CPrintParam p)
@@ -334,7 +342,7 @@ namespace WMS.Man.Review.WB
                         item.WPS.Add(wp.Id);
                     }
                 }
-                var items = from a in _orders
+                var items = from a in new[] { item }
                             join d in config.WayBill.GatWays.SelectMany(x => x.GetFullWP())
                             on a.full_wp_code equals d.Id
                             select new { a, d };
@@ -347,8 +355,8 @@ namespace WMS.Man.Review.WB
                     uitem.a.template = uitem.d.WP.TemplateSize;
                     if (uitem.d.GW.GWType == Calmerio.WMS.Config.GWType.JD_VIP)
                     {
-                        var wb_store = gw.Stores.FirstOrDefault(x => x.Id == uitem.a.store);
-                        uitem.a.store_code = wb_store.Code;
+                        var wb_store = uitem.d.GW.Stores.FirstOrDefault(x => x.Id == uitem.a.store);
+                        uitem.a.store_code = wb_store?.Code;
                     }
                 }
             }
