@@ -56,7 +56,7 @@ namespace WMS.Man.SeatPrint
             {
                 try
                 {
-                    string frxFile = isfuzzy ? "SeatTag.frx" : "SeatTagF.frx";
+                    string frxFile = isfuzzy ? "SeatTagF.frx" : "SeatTag.frx";
                     report.Load(frxFile);
                     report.RegisterData(items, "SeatTag");
                     if (isd) report.Design();
