@@ -96,7 +96,7 @@ namespace WMS.Man.TPL.Report.Main
         /// </summary>
         private void ItemsSource_CurrentItemChanged(object sender, EventArgs e)
         {
-            this._VM.ChangeCurrent(_Query.ItemsSource.Current as RecCheck);
+            this._VM.ChangeCurrent(_Query.ItemsSource.Current as TPLOrder);
         }
 
         #region IBaseFormView 成员
