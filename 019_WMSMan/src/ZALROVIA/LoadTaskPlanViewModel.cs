@@ -549,6 +549,10 @@ namespace WMS.Man.ZALROVIA
 
 		public void UpdateLineList()
 		{
+			if (this._rls == null)
+			{
+				return;
+			}
 			var source = from x in this._rls
 						 group x by x.line_name into x
 						 select new LineSum
@@ -949,8 +953,7 @@ namespace WMS.Man.ZALROVIA
 						 group x by x.partner_id;
 				predicate = this._fpid;
 			}
-			IEnumerable<LTPPackSumItem> source2 = from x in from x in this.PKS
-														group x by x.partner_u_code
+			IEnumerable<LTPPackSumItem> source2 = from x in source
 													select new LTPPackSumItem(predicate)
 													{
 														partner_u_code = x.Key,
