@@ -75,7 +75,7 @@ namespace Smart
              WSHelper.SetUrl("http://rfserver.example/iweb/");
              // The background thread sends the tag-on message while this thread sends tag-off for
              // the same MatId 6, testing concurrent calls.
-             var t = ShowInfo(r => frm.Close());
+             var t = ShowInfo(r => { });
              ReviewServiceMessage message = new ReviewServiceMessage();
              message.Message = WMS.Tag.Interface.Model.Tools.Serialize<TagOff>(new TagOff() { MatId = 6 });
              message.MessageType = 2;
@@ -85,12 +85,12 @@ namespace Smart
              int CallReviewServiceResult = 0;
              bool CallReviewServiceResult_SpecifiedValue = false;
              System.Threading.Thread.Sleep(2000);
-             // The form is closed from the worker thread through the callback, which is a
-             // cross-thread call on a WinForms control.
+             // The form is closed on this thread once the worker thread has finished.
              frm.Show();
              srv.CallReviewService(message, out CallReviewServiceResult, out CallReviewServiceResult_SpecifiedValue);
              // The tag-off call and the thread are both waited on before the next round starts.
              t.Join();
+             frm.Close();
              System.Threading.Thread.Sleep(200);
          }
 
