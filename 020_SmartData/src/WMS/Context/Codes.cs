@@ -34,8 +34,11 @@ namespace Smart.Data.WMS.Context
         {
             // The keyed dictionary is rebuilt from this result, so GetStrExCodeByKey only works
             // after this handler has run.
-            _strExCache = e.Result;
-            InitStrCodeDict();
+            if (e.Error == null)
+            {
+                _strExCache = e.Result;
+                InitStrCodeDict();
+            }
             WaitForm wf = e.UserState as WaitForm;
             // Closing the wait form ends the modal ShowDialog in InitStrExCache, which then
             // returns.
