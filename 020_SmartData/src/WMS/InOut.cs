@@ -1206,7 +1206,7 @@ namespace Smart.Data.WMS {
 			}
 		}
 		public string CodesString1 {
-			get { return string.Join(",", codes.ToArray()); }
+			get { return codes == null ? null : string.Join(",", codes.ToArray()); }
 		}
 		string codesStringField;
 		public string CodesString {
