@@ -615,7 +615,7 @@ namespace Smart.Data.WMS
 
         public static IEnumerable<InOutDetail> FindByKey(IEnumerable<InOutDetail> items, string Key, bool IncludeChecked)
         {
-            var splits = ":";
+            var splits = "#";
             var splitschar = new char[] { '#' };
             var keycode = Key;
             if (string.IsNullOrEmpty(keycode)) return GetEmpty();
