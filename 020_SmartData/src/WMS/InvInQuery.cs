@@ -235,6 +235,6 @@ namespace Smart.Data.WMS
 
         public bool is_checked => checked_at.HasValue;
 
-        public decimal wait_qty => (qty - checked_qty).GetValueOrDefault();
+        public decimal wait_qty => qty - checked_qty.GetValueOrDefault();
     }
 }
