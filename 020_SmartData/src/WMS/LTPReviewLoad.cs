@@ -400,8 +400,10 @@ namespace Smart.Data.WMS
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("ids"));
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("line_name"));
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("load_task_ids"));
-                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("loading_bag_count"));
-                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("loading_box_count"));
+                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("loading_fcl_count"));
+                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("loading_lcl_count"));
+                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("loading_lcl1_count"));
+                PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("load_status_id"));
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("partner_name"));
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("partner_u_code"));
                 PropertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs("status_id"));
