@@ -32,7 +32,7 @@ namespace Smart.Data.WMS
             yield return new LoadStatus() { id = 1, name = "正在分配" };
             yield return new LoadStatus() { id = 2, name = "待装车" };
             yield return new LoadStatus() { id = 3, name = "正在装车" };
-            yield return new LoadStatus() { id = 3, name = "结束装车" };
+            yield return new LoadStatus() { id = 4, name = "结束装车" };
         }
     }
 }
