@@ -604,7 +604,7 @@ namespace Smart.Data.WMS
         /// <returns></returns>
         public static IEnumerable<PWItem> FindByKey(IEnumerable<PWItem> items, string Key, bool IncludeChecked)
         {
-            string spKey = ":";
+            string spKey = "#";
             char[] spKey1 = new char[] { '#' };//rgb上架条码
             string keycode = Key;
             if (!string.IsNullOrEmpty(keycode))
@@ -688,7 +688,7 @@ namespace Smart.Data.WMS
                     seat_id_view, 
                     bat_code,                    
                     (int)qty, //使用整数，拆箱不拆零
-                    (int)check_qty.Value, 
+                    (int)check_qty.GetValueOrDefault(), 
                     IInterfaceHelper.GetInvDescList(this)
                     );
             }
@@ -783,7 +783,7 @@ namespace Smart.Data.WMS
   
                 if (!is_fcl) return 0;
                 if (fcl_qty == 0) return 0;
-                return (int)check_qty.Value/ fcl_qty;
+                return (int)check_qty.GetValueOrDefault()/ fcl_qty;
             }
            
         }
@@ -803,7 +803,7 @@ namespace Smart.Data.WMS
         {
             get
             {
-                return qty / fcl_qty;
+                return fcl_qty == 0 ? 0 : qty / fcl_qty;
             }
         }
         #endregion
