@@ -163,7 +163,7 @@ namespace Smart.Data.WMS
         {
             get
             {
-                return string.Join(",", this.code_list);
+                return this.code_list == null ? string.Empty : string.Join(",", this.code_list);
             }
         }
 
@@ -171,7 +171,7 @@ namespace Smart.Data.WMS
         {
             get
             {
-                return this.code_list.Count();
+                return this.code_list == null ? 0 : this.code_list.Count();
             }
         }
     }
