@@ -490,7 +490,7 @@ namespace Smart.Data.WMS
                 if (fcl_qty == 0)
                     return 0;
 
-                return (int)check_qty.Value / fcl_qty;
+                return (int)check_qty.GetValueOrDefault() / fcl_qty;
 
             }
         }
@@ -526,7 +526,7 @@ namespace Smart.Data.WMS
 
         public static IEnumerable<ReviewItem> FindByKey(IEnumerable<ReviewItem> items, string Key, bool IncludeChecked)
         {
-            const string SP = ":";
+            const string SP = "#";
             const char SP2 = '#';
             string keycode = Key;
             if (string.IsNullOrEmpty(keycode))
