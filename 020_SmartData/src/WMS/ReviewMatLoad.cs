@@ -32,14 +32,14 @@ namespace Smart.Data.WMS
         {
             get { return this.review_seat_count_free - this.used; }
         }
-        public int item_count => ReviewSeatLoads.Sum(x => x.item_count);
-        public int item_count_picked => ReviewSeatLoads.Sum(x => x.item_count_picked);
-        public int item_count_checked => ReviewSeatLoads.Sum(x => x.item_count_checked);
-        public int box_count => ReviewSeatLoads.Sum(x => x.box_count);
-        public int box_count_picked => ReviewSeatLoads.Sum(x => x.box_count_picked);
-        public int box_count_checked => ReviewSeatLoads.Sum(x => x.box_count_checked);
-        public decimal fcl_count => ReviewSeatLoads.Sum(x => x.fcl_count);
-        public decimal fcl_count_checked => ReviewSeatLoads.Sum(x => x.fcl_count_checked);
+        public int item_count => ReviewSeatLoads?.Sum(x => x.item_count) ?? 0;
+        public int item_count_picked => ReviewSeatLoads?.Sum(x => x.item_count_picked) ?? 0;
+        public int item_count_checked => ReviewSeatLoads?.Sum(x => x.item_count_checked) ?? 0;
+        public int box_count => ReviewSeatLoads?.Sum(x => x.box_count) ?? 0;
+        public int box_count_picked => ReviewSeatLoads?.Sum(x => x.box_count_picked) ?? 0;
+        public int box_count_checked => ReviewSeatLoads?.Sum(x => x.box_count_checked) ?? 0;
+        public decimal fcl_count => ReviewSeatLoads?.Sum(x => x.fcl_count) ?? 0;
+        public decimal fcl_count_checked => ReviewSeatLoads?.Sum(x => x.fcl_count_checked) ?? 0;
 
         public int box_count_cached => box_count_picked - box_count_checked;
         public int box_count_picking => box_count - box_count_picked;
