@@ -150,14 +150,13 @@ namespace Smart.Data.WMS {
         /// </summary>
         public IEnumerable<ReviewItem> packed_items {
             get {
-                // A line with several detail_packs rows comes out once per row, so its
-                // fcl_pack_count is summed that many times in packed_fcl_pack.
+                // A line with several detail_packs rows comes out once, so its
+                // fcl_pack_count is summed once in packed_fcl_pack.
                 var q = from d in this.details
                         where d.is_checked == true
                         && d.check_qty > 0
                         join dp in this.detail_packs on d.id equals dp.detail_id into dp_join
-                        from dpj in dp_join.DefaultIfEmpty()
-                        where dpj != null
+                        where dp_join.Any()
                         select d;
 
                 return q.ToList();
