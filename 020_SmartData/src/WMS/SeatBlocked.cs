@@ -76,6 +76,7 @@ namespace Smart.Data.WMS
         public decimal fcl_pack_qty
         {
             get {
+                if (this.fcl_qty == 0) return 0;
                 return this.qty / this.fcl_qty;
             }
         }
