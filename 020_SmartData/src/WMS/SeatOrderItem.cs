@@ -527,7 +527,7 @@ public class SeatOrderItem : InvBaseModel, ISKU, IAppInv, System.ComponentModel.
 
     public int? moved_qty_fcl
     {
-        get => fcl_qty > 0 ? GetMovedQtyFCL() : (int)moved_qty.Value; // XML序列化机制不支持小数位
+        get => moved_qty is null ? (int?)null : fcl_qty > 0 ? GetMovedQtyFCL() : (int)moved_qty.Value; // XML序列化机制不支持小数位
         set
         {
             if (!String.IsNullOrEmpty(pass_key)) return; // 拣选已完成改数量没有意义
