@@ -158,6 +158,7 @@ namespace Smart.Data.WMS {
                 sB.AppendLine(string.Format("{0}->{1}", this.coll_seat_code, this.line_sort));
                 sB.AppendLine(this.partner_name);
                 sB.AppendLine(this.pack_count == this.pack_count_loaded ? this.ids_all : this.ids);
+                sB.Append(this._packInfo);
 
                 return sB.ToString();
             }
