@@ -16,6 +16,8 @@ namespace GalriLix.JD
     {
         WebSocket socket;
         PrintReqParam CurrentDocs;
+        private readonly object sendLock = new object();
+        private string pendingJson;
 
         public JDProvider()
         {
@@ -114,8 +116,7 @@ namespace GalriLix.JD
         protected override void DoPrint(PrintDataPack p)
         {
 
-            // Reopens only from the Closed state; the open is not awaited, so the Send below can
-            // run before the connection is up.
+            // Reopens only from the Closed state; the request waits until the socket opens.
             if (socket.State == WebSocketState.Closed)
             {
                 try
@@ -133,7 +134,17 @@ namespace GalriLix.JD
             string json = JsonMapper.ToJson(req);
             // last_task is set before sending so it already names this job if the send throws.
             last_task = p.TaskId;
-            socket.Send(json);
+            lock (sendLock)
+            {
+                if (socket.State == WebSocketState.Open)
+                {
+                    socket.Send(json);
+                }
+                else
+                {
+                    pendingJson = json;
+                }
+            }
         }
 
         /// <summary>
@@ -177,6 +188,14 @@ namespace GalriLix.JD
         public void WebSocketOpend(object sender, EventArgs e)
         {
             Console.WriteLine("京东打印控件已连接");
+            lock (sendLock)
+            {
+                if (pendingJson != null)
+                {
+                    socket.Send(pendingJson);
+                    pendingJson = null;
+                }
+            }
         }
         public void WebSocketClosed(object sender, EventArgs e)
         {
