@@ -117,6 +117,18 @@ namespace WMS.Tests
             Assert.Contains("printer: 面单打印机", file);
         }
 
+        [Theory]
+        [InlineData(2)]
+        [InlineData(3)]
+        [InlineData(4)]
+        [InlineData(7)]
+        public void PackPrintedWhileTheSocketStillOpensIsSentOnceItOpens(int type)
+        {
+            var done = Print(type, Pack(Order(), Order()), false);
+
+            Assert.All(done.Items, x => Assert.True(x.printed));
+        }
+
         [Fact]
         public void NonePrintsThePackWithItsReportTemplate()
         {
