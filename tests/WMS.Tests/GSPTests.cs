@@ -417,7 +417,14 @@ namespace WMS.Tests
             Assert.Equal(new byte[] { 0xFD, 76, 177 }, answer.Take(3));
             Assert.Equal(items[0].mac.Take(6), answer.Skip(3).Take(6));
             Assert.Equal(new byte[] { 10 }, answer.Skip(9).Take(1));
+            // The answer carries the scan's number, user and station back with the address.
+            Assert.Equal(Frame(513, 3, 1, "").Skip(10).Take(9), answer.Skip(10).Take(9));
             Assert.Equal(new byte[] { 0, 0xCA, 0xCA }, answer.Skip(19));
+
+            // A stray start marker is dropped rather than waited on.
+            buffer.AddRange(new byte[] { 0xFD, 0x13 });
+            buffer.AddRange(Frame(516, 1, 1, "XYZ"));
+            Assert.Equal("XYZ", ds.GetRecItems(buffer).Single().code);
         }
 
         [Fact]
