@@ -427,6 +427,34 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void A_gateway_that_shares_a_helper_prints_through_it()
+        {
+            var gw = Stored<OwnerSeed>(x => x.id == 13).Config.WayBill.GatWays.Single();
+            gw.GWType = Calmerio.WMS.Config.GWType.CN_TOP;
+            foreach (var o in _standIn.Server.Store.All<B2COrder>())
+                o.print_data = "{\"encryptedData\":\"" + o.wb_id + "\",\"signature\":\"sig\",\"templateURL\":\"http://tpl/cn\",\"ver\":\"1\"}";
+            try
+            {
+                using (var shell = new Shell())
+                {
+                    var view = Open(shell);
+                    var items = Items(view);
+                    Select<PickHotPlan>(view, x => x.id == 1);
+                    using (new Dialogs(DialogResult.Yes))
+                    {
+                        Command(items.PTasksView.ViewModel, "面单打印").Execute();
+                        Assert.True(Shell.Wait(() => _standIn.Server.Store.All<HotOrder>().Count(x => x.printed_count == 1) == 2));
+                    }
+                    Assert.Contains("JDVA13002", Printed("CaiNiao").Single());
+                }
+            }
+            finally
+            {
+                gw.GWType = Calmerio.WMS.Config.GWType.JD;
+            }
+        }
+
+        [Fact]
         public void The_current_order_reprints_alone_and_one_order_gets_no_sum()
         {
             using (var shell = new Shell())
