@@ -98,12 +98,12 @@ namespace WMS.Man.Pick.Report.Main
             MainControl.MainGrid.DataSource = _Query.ItemsSource;
         }
         /// <summary>
-        /// The current item is cast with "as", so anything that is not a RecCheck reaches
+        /// The current item is cast with "as", so anything that is not a PickOrder reaches
         /// ChangeCurrent as null.
         /// </summary>
         private void ItemsSource_CurrentItemChanged(object sender, EventArgs e)
         {
-            _VM.ChangeCurrent(_Query.ItemsSource.Current as RecCheck);
+            _VM.ChangeCurrent(_Query.ItemsSource.Current as PickOrder);
         }
         #region IBaseFormView 成员
 
