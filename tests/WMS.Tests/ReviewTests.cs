@@ -123,7 +123,8 @@ namespace WMS.Tests
                 Assert.Equal(12m, Stored("RV20260102").details[0].check_qty);
                 Assert.False(Stored("RV20260101").IsReviewed);
 
-                vm.MainInput("20002");
+                // The batch#code form checks the line of that batch.
+                vm.MainInput("C2605#20002");
                 var first = Stored("RV20260101");
                 Assert.True(first.IsReviewed);
                 Assert.Equal(1, first.lcl_count);
