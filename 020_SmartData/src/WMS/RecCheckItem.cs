@@ -634,7 +634,7 @@ namespace Smart.Data.WMS
             Calmerio.Model.IDataSpecifiedHelper.InitSpecified(this);
         }
 
-        public decimal fcl_pack_qty { get { return this.qty / this.fcl_qty; } }
+        public decimal fcl_pack_qty { get { return this.fcl_qty == 0 ? 0 : this.qty / this.fcl_qty; } }
 
         public string check_adv_text
         {
