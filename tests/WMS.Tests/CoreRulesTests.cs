@@ -73,6 +73,17 @@ namespace WMS.Tests
         }
 
         [Fact]
+        public void Trace_codes_of_a_type_all_removed_stay_removed_once_the_edit_ends()
+        {
+            var container = new RtpContainer();
+            container.Init(new[] { new RtpOrderItem { code = "8123456", rtp_type = 1 }, new RtpOrderItem { code = "8123457", rtp_type = 2 } });
+            container.BeginEdit(new RtpContext { rtp_type = 1 });
+            container.Remove("8123456");
+            container.EndEdit();
+            Assert.Equal(new[] { "8123457" }, container.GetAllItems().Select(x => x.code));
+        }
+
+        [Fact]
         public void Owner_config_survives_the_xml_round_trip_of_config_bin()
         {
             var c = new OwnerConfig { Name = "货主A", LoadOrderFromErp = true };
