@@ -76,7 +76,7 @@ namespace WMS.Tests
             return f => { if (f is Calmerio.Win.InputTextMessageBox) f.Controls.Find("txtInput", true)[0].Text = text; };
         }
 
-        // S04 conveyor totes
+        // Conveyor totes
 
         [Fact]
         public void The_conveyor_screen_lists_the_totes_of_the_query_by_status_and_the_ports()
@@ -186,7 +186,7 @@ namespace WMS.Tests
             }
         }
 
-        // S11 post errors
+        // Post errors
 
         [Fact]
         public void A_post_error_reset_leaves_the_list_and_one_reset_elsewhere_stays_with_the_servers_message()
@@ -216,7 +216,7 @@ namespace WMS.Tests
             }
         }
 
-        // S16 ASRS tasks
+        // ASRS tasks
 
         /// <summary>Opens the task screen and lists all tasks of December 2026 in every status.</summary>
         private static IBaseFormView OpenTasks(Shell shell, int status = -100)

@@ -16,7 +16,7 @@ using ICommand = WindowsFormsToolkit.CommandManager.ICommand;
 namespace WMS.Tests
 {
     /// <summary>
-    /// Hot-item plans (S17, 爆款计划) opened through Main's own open-form path against the stand-in's
+    /// Hot-item plans (爆款计划) opened through Main's own open-form path against the stand-in's
     /// plans, hot orders, waves and waybills (which every test puts back), with the couriers' print
     /// helpers of stubs/PrintAgent for the waybills.
     /// </summary>

@@ -16,8 +16,8 @@ using LoadingQuery = Man.Loading.Query.Main;
 namespace WMS.Tests
 {
     /// <summary>
-    /// Loading: the loading plan (S06), the loading tasks (S07), the loading-task query plug-in
-    /// Man.Loading (S08) and the drivers (S09), each opened through Main's own open-form path
+    /// Loading: the loading plan, the loading tasks, the loading-task query plug-in Man.Loading
+    /// and the drivers, each opened through Main's own open-form path
     /// against the stand-in's loading records, which every test puts back as they were.
     /// </summary>
     [Collection("server")]

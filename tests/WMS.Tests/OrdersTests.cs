@@ -13,8 +13,8 @@ using Xunit;
 namespace WMS.Tests
 {
     /// <summary>
-    /// The outbound order report (019 Pick/Report, S18) and the third-party orders (019 TPL/Report,
-    /// S23), opened from the 出库 menu and driven through their query panels and tool strips.
+    /// The outbound order report (019 Pick/Report) and the third-party orders (019 TPL/Report),
+    /// opened from the 出库 menu and driven through their query panels and tool strips.
     /// </summary>
     [Collection("server")]
     public class OrdersTests

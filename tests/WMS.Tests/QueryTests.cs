@@ -11,7 +11,7 @@ using Xunit;
 namespace WMS.Tests
 {
     /// <summary>
-    /// The query screens (issue 13) opened through Main: putaway query (InvInQueryView) with its
+    /// The query screens opened through Main: putaway query (InvInQueryView) with its
     /// SQL actions and Excel export, outbound bills (BillOutQueryView) opening the outbound query
     /// (InvOutQueryView) on a bill, and the ERP/WMS differences (ERPDiffQueryView) with the bills
     /// that settle them. Each test starts from the data file's records of these screens.
