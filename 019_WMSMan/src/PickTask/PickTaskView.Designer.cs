@@ -6,7 +6,7 @@ namespace WMS.Man.PickTask
     using System.Linq;
     using Smart.Data.WMS;
     using WindowsFormsToolkit.MVVM;
-    public partial class PickTaskView : BaseForm1, IPickTaskView
+    public partial class PickTaskView : PickTaskViewBase, IPickTaskView
     {
         WindowsFormsToolkit.CommandManager.CommandManager commandManager;
         System.Windows.Forms.DateTimePicker _dtp;

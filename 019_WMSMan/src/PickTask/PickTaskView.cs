@@ -14,7 +14,7 @@ using Calmerio.Helper;
 using WMS.Man.PickTask;
 
 namespace WMS.Man.PickTask {
-    public partial class PickTaskView : BaseForm1, IPickTaskView {
+    public partial class PickTaskView : PickTaskViewBase, IPickTaskView {
 
         private void ViewModel_PropertyChanged(object sender, PropertyChangedEventArgs e) {
             if (e.PropertyName == "SelectedRowCount") {

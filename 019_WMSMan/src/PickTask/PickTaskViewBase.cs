@@ -5,19 +5,19 @@ using System.Linq.Expressions;
 
 namespace WMS.Man.PickTask
 {
-    public class BaseForm1 : BaseFormView<PickTaskPresenter>
+    public class PickTaskViewBase : BaseFormView<PickTaskPresenter>
     {
         /// <summary>
         /// Parameterless constructor creates its own presenter, so the form can be built without
         /// one being passed in.
         /// </summary>
-        public BaseForm1()
+        public PickTaskViewBase()
             : this(new PickTaskPresenter())
         {
 
         }
 
-        public BaseForm1(PickTaskPresenter viewModel)
+        public PickTaskViewBase(PickTaskPresenter viewModel)
             : base(viewModel)
         {
         }
