@@ -197,6 +197,16 @@ namespace WMS.Tests
                     Assert.Same(view, shell.OpenScreen(probe.ModuleId));
                     Assert.Equal(1, tabs.TabPages.Count);
 
+                    // A click on the first tab's header brings it back to the front.
+                    shell.Main.Show();
+                    shell.OpenScreen("WMS.Man.Doc.DriverListView");
+                    var r = tabs.GetTabRect(0);
+                    var at = (IntPtr)((r.Y + r.Height / 2) << 16 | (r.X + r.Width / 3));
+                    var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                    wndProc.Invoke(tabs, new object[] { Message.Create(tabs.Handle, 0x201, (IntPtr)1, at) });
+                    wndProc.Invoke(tabs, new object[] { Message.Create(tabs.Handle, 0x202, IntPtr.Zero, at) });
+                    Assert.Equal(0, tabs.SelectedIndex);
+
                     // Another screen may open only what the user's menu holds.
                     var ex = Assert.Throws<Exception>(() => shell.Main.CallByParam("WMS.Man.NoSuchView", string.Empty, new Dictionary<string, object>(), view.ClientView));
                     Assert.Contains("未找到相关窗体", ex.Message);
