@@ -133,6 +133,11 @@ namespace WMS.Tests
                 Assert.Equal(new[] { "RC031", "RC032" }, vm.RecItems.Select(x => x.rec_id).ToArray());
                 Assert.True(Shell.Wait(() => vm.TraceItems.Count == 2));
                 Assert.Equal(20, vm.TraceItems.Sum(x => x.check_checked_qty));
+                // The same order told twice before its lines load still gets them.
+                var other = vm.Orders.Single(x => x.id == "RO2026001");
+                vm.ChangeOrder(other);
+                vm.ChangeOrder(other);
+                Assert.True(Shell.Wait(() => vm.RecItems.Count > 0 && vm.RecItems.All(x => x.mid == "RO2026001")));
             }
         }
 

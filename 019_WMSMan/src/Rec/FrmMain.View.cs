@@ -161,8 +161,7 @@ namespace WMS.Man.Rec
         private object _currentOrder, _currentRecItem;
 
         /// <summary>
-        /// Tells the view model the row that became current, once per change (a repeated notice
-        /// of the same row would cancel its pending load of the lines).
+        /// Tells the view model the row that became current, once per change.
         /// </summary>
         private void ShowCurrentOrder()
         {

@@ -243,15 +243,15 @@ namespace WMS.Man.Rec
 
         /// <summary>
         /// Both overloads route here; force is true after a backend refresh so a cloned order
-        /// replaces _order even when it compares equal. Any pending item load is cancelled first,
-        /// and it is re-armed only for a non-null order, so rapid row changes load items at most
-        /// once per 300 ms pause.
+        /// replaces _order even when it compares equal. When the order changes, any pending item
+        /// load is cancelled and re-armed only for a non-null order, so rapid row changes load items
+        /// at most once per 300 ms pause.
         /// </summary>
         public void ChangeOrder(RecOrder p, bool force)
         {
-            _itemsRefreshTm.Enabled = false;
             if (force || !(_order == p))
             {
+                _itemsRefreshTm.Enabled = false;
                 _order = p as RecOrder;
             }
             else return;
