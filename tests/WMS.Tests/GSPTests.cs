@@ -514,6 +514,22 @@ namespace WMS.Tests
                 scans.RemoveAll(x => !kept.Contains(x));
                 File.Delete("MiniScanner_temp.xml");
             }
+
+            // An offline file that cannot be read stops the worker, and the user is told.
+            File.WriteAllText("MiniScanner_temp.xml", "not a scan list");
+            var broken = new SaveService();
+            try
+            {
+                using (var d = new Dialogs())
+                {
+                    broken.Start();
+                    Assert.True(Shell.Wait(() => d.Shown.Count == 1 && !broken.IsBusy));
+                }
+            }
+            finally
+            {
+                File.Delete("MiniScanner_temp.xml");
+            }
         }
 
         [Fact]

@@ -36,6 +36,7 @@ namespace WMS.Man.MiniScanner
         static string FileName = "MiniScanner_temp.xml";
         private void _bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (e.Error != null) Misc.ExceptionMessageBox(e.Error);
         }
         public void Start()
         {
@@ -179,7 +180,7 @@ namespace WMS.Man.MiniScanner
                 var data = File.ReadAllBytes(FileName);
                 var items = (List<ScanCodeItem>)Compress.objXmlDeserialize(data,typeof(List<ScanCodeItem>));
                 _bw.ReportProgress(0,string.Format("保存未提交的数据到本地{0}", items.Count));
-                Items.AddRange(items);
+                lock (Items) Items.AddRange(items);
                 // The file is deleted after its items are queued, so they are not loaded a second
                 // time on the next start.
                 File.Delete(FileName);
